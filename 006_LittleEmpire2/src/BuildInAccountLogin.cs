@@ -1,0 +1,43 @@
+using UnityEngine;
+using LittleEmpire2.GameLogic;
+
+public class BuildInAccountLogin : MonoBehaviour
+{
+    public UIInput Account;
+    public UIInput input;
+
+    void Start()
+    {
+        var records = BuildInLoginFuns.LoadLocalRecordData();
+        var lastAccountID = PlayerPrefs.GetInt("LastLoginedAccountID");
+        var key = (long)lastAccountID;
+        if (records.ContainsKey(key))
+        {
+            var rec = records[key];
+            Account.text = rec.email;
+        }
+    }
+
+    
+
+    public void AccountLogin()
+    {
+        if(string.IsNullOrEmpty(Account.text))
+        {
+            LittleEmpire2.BuildIn.UI.BuildInUICommon.ShowToast(LittleEmpire2.MultilanguageMgr.GetMutiText("text_168"));
+            return;
+        }
+        if(string.IsNullOrEmpty(input.text))
+        {
+            LittleEmpire2.BuildIn.UI.BuildInUICommon.ShowToast(LittleEmpire2.MultilanguageMgr.GetMutiText("text_168"));
+            return;
+        }
+        ChannelLoginController.LoginCachedEmail = Account.text;
+        ChannelLoginController.LoginCachedPassword = input.text;
+        GameObject go = GameObject.Find("MainStarter");
+        if(null != go)
+        {
+            go.SendMessage("AccountLogin", SendMessageOptions.DontRequireReceiver);
+        }
+    }
+}

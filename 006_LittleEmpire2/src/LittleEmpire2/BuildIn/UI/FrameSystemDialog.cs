@@ -1,0 +1,5 @@
+using LittleEmpire2.BuildIn.Common;
+
+namespace LittleEmpire2.BuildIn.UI
+{
+}

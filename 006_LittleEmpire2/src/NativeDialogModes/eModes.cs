@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace NativeDialogModes
+{
+    public enum eModes
+    {
+        /// <summary>
+        /// The values are set explicitly, so reordering members keeps their numbers.
+        /// </summary>
+        WEBVIEW_DIALOG_MODE = 0,
+        FAST_APP_SWITCH_SHARE_DIALOG = 1,
+    }
+}

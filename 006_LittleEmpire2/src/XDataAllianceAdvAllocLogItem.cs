@@ -1,0 +1,21 @@
+using UnityEngine;
+
+/// <summary>
+/// Log row for an allocation.
+/// </summary>
+public class XDataAllianceAdvAllocLogItem : MonoBehaviour
+{
+    public UILabel InfoLabel;
+    public UILabel AllocerLabel;
+
+	void Awake()
+	{
+		// Registers under the runtime type name.
+		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+	}
+
+    // Use this for initialization
+    void Start () {
+	
+	}
+}

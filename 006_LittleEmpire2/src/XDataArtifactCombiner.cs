@@ -1,0 +1,67 @@
+using UnityEngine;
+using ArpgUpdater;
+using Ionic.Zlib;
+using LittleEmpire2;
+using config;
+using USpeedUI;
+using USpeedUI.WindowsSlate;
+using USpeedUI.UWidgets;
+using system;
+using data;
+using user;
+using logicx;
+using miniu3d;
+using vip;
+using pvr;
+using utils;
+using item;
+using sdk;
+using sdk.ext;
+using game;
+using logic;
+using cost;
+using totem;
+using seal;
+using room2;
+using army;
+using citytree;
+using event2;
+using eventscript2;
+using facebook;
+using operate;
+using time;
+using botaccount;
+using reward;
+using illustrated;
+using littemple;
+using models;
+
+/// <summary>
+/// Holds the artifact sprites, name label, fragment and item objects, a collider and a go-to
+/// button.
+/// </summary>
+public class XDataArtifactCombiner : MonoBehaviour {
+	public UISprite MainArtifact;
+	public UISprite BackGround;
+	public UILabel ArtifactName;
+	public GameObject Fragment;
+	public GameObject ArtifactItem;
+	/// <summary>
+	/// The field name collider hides the inherited Component member of the same name.
+	/// </summary>
+	public BoxCollider collider;
+	public GameObject GoToInstanceButton;
+
+	/// <summary>
+	/// Bound in Awake, before Start.
+	/// </summary>
+	void Awake ()
+	{
+		// The bind key is the class name.
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(this.GetType().Name, gameObject);
+	}
+	// Use this for initialization
+	void Start () {
+	
+	}
+}

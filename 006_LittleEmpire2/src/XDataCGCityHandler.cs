@@ -1,0 +1,24 @@
+using UnityEngine;
+using Assets.Scripts.Base.Util.LitJson;
+using Assets.Scripts.Base.Util;
+
+public class XDataCGCityHandler : MonoBehaviour
+{
+    public GameObject SkipButton;
+    public BoxCollider collider;
+    public UILabel SkipLabel;
+
+    void Awake()
+    {
+        // Unity calls Awake even when this component is disabled, as long as its GameObject is
+        // active.
+        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+
+    }
+
+    void Start()
+    {
+
+    }
+
+}

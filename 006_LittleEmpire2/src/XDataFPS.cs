@@ -1,0 +1,20 @@
+using UnityEngine;
+using Assets.Scripts.Base.Util.LitJson;
+using Assets.Scripts.Base.Util;
+
+/// <summary>
+/// This class has no fields. Its only work is the bind call in Awake.
+/// </summary>
+public class XDataFPS : MonoBehaviour
+{
+    void Awake()
+    {
+        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+
+    }
+
+    void Start()
+    {
+      
+    }
+}

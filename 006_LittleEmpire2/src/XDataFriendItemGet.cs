@@ -1,0 +1,19 @@
+using ArpgUpdater;
+using UnityEngine;
+
+/// <summary>
+/// Holds a reference to the item it belongs to.
+/// </summary>
+public class XDataFriendItemGet : MonoBehaviour {
+	public GameObject Item;
+
+	void Awake ()
+	{
+		// Keyed by type name.
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(this.GetType().Name, gameObject);
+	}
+	// Use this for initialization
+	void Start () {
+	
+	}
+}

@@ -1,0 +1,34 @@
+using ArpgUpdater;
+using config;
+using LittleEmpire2;
+using UnityEngine;
+using USpeedUI.WindowsSlate;
+
+/// <summary>
+/// Holds the labels, sprites and buttons for one friend entry.
+/// </summary>
+public class XDataFriendToWarItem : MonoBehaviour {
+	public UILabel Name;
+	public UILabel Lv;
+	public UILabel Vip;
+	public UILabel PowerRank;
+	public UISprite HeroIcon;
+	public UISprite HeadBack;
+	public UISprite Border;
+	public UISprite PinZhi;
+	public UISprite Star;
+	public GameObject Sel;
+	public GameObject BtnHasSent;
+	public GameObject BtnGet;
+	public GameObject BtnDel;
+
+	void Awake ()
+	{
+		// Keyed by the runtime type name; renaming changes the key.
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(this.GetType().Name, gameObject);
+	}
+	// Use this for initialization
+	void Start () {
+	
+	}
+}

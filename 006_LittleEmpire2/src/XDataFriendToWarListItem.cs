@@ -1,0 +1,20 @@
+using ArpgUpdater;
+using UnityEngine;
+using USpeedUI.UWidgets;
+
+/// <summary>
+/// Holds one item object.
+/// </summary>
+public class XDataFriendToWarListItem : MonoBehaviour {
+	public GameObject ItemObj;
+
+	void Awake ()
+	{
+		// Keyed by type name.
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(this.GetType().Name, gameObject);
+	}
+	// Use this for initialization
+	void Start () {
+	
+	}
+}

@@ -1,0 +1,45 @@
+using ArpgUpdater;
+using config;
+using Ionic.Zlib;
+using LittleEmpire2;
+using USpeedUI;
+using USpeedUI.WindowsSlate;
+using miniu3d;
+using UnityEngine;
+using pvr;
+using room2;
+using logicx;
+using item;
+
+/// <summary>
+/// Holds the synthesis labels and icons, the gem config and a count.
+/// </summary>
+public class XDataGemSynthesisController : MonoBehaviour {
+	public UILabel SynthesisNumLabel;
+	public UILabel CostNumLabel;
+	public UISprite TargetIcon;
+	public UISprite CostIcon;
+	public UILabel BeforeNameLabel;
+	public UILabel AfterNameLabel;
+	public UILabel BeforeAttLabel;
+	public UILabel AfterAttLabel;
+	public UILabel BeforeAttNumberLabel;
+	public UILabel AfterAttNumberLabel;
+	public UILabel GoldLabel;
+
+	public PBGemConf conf;
+	/// <summary>
+	/// The count starts at 1 unless the Inspector overrides it.
+	/// </summary>
+	public int synthesisNum = 1;
+
+	void Awake ()
+	{
+		// Keyed by the runtime type name.
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(this.GetType().Name, gameObject);
+	}
+	// Use this for initialization
+	void Start () {
+	
+	}
+}

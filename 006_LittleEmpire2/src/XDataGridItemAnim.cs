@@ -1,0 +1,17 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds only the frame object that the animation acts on.
+/// </summary>
+public class XDataGridItemAnim : MonoBehaviour 
+{
+	public GameObject Frm;
+	void Awake ()
+	{
+		// Registers under the runtime class name, so the class name must stay stable.
+		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType ().Name, gameObject);
+	}
+	void Start ()
+	{
+	}
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+using Assets.Scripts.Base.Util.LitJson;
+using Assets.Scripts.Base.Util;
+
+public class XDataHPTextContainerWrapper : MonoBehaviour
+{
+    public GameObject textItem;
+
+    void Awake()
+    {
+        // bind is called in Awake, so it runs before this object's Start.
+        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+
+    }
+
+    void Start()
+    {
+
+    }
+}

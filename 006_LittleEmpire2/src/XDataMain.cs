@@ -1,0 +1,20 @@
+using UnityEngine;
+using Assets.Scripts.Base.Util.LitJson;
+using Assets.Scripts.Base.Util;
+
+public class XDataMain : MonoBehaviour
+{
+    /// <summary>
+    /// Without a set script execution order, Awake order between objects is undefined.
+    /// </summary>
+    void Awake()
+    {
+        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+
+    }
+
+    void Start()
+    {
+      
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+using Assets.Scripts.Base.Util.LitJson;
+using Assets.Scripts.Base.Util;
+
+public class XDataMessageBoxAnim : MonoBehaviour
+{
+    public GameObject Frm;
+   
+
+    void Awake()
+    {
+        // Each instance calls bind with the same name key, XDataMessageBoxAnim.
+        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+
+    }
+
+    void Start()
+    {
+      
+    }
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+using LittleEmpire2.Base.InfiniteList;
+
+/// <summary>
+/// Holds the selected-rune slots, their locks and one filter toggle per attribute.
+/// </summary>
+public class XDataRuneChooseFrameWrapper : MonoBehaviour 
+{
+	public XDataInfiniteListPopulator listPopulator;
+	public XDataRuneChooseItem[] SelectedRunes;
+	public GameObject[] Locks;
+	public UIToggle ToggleAtk;
+	public UIToggle ToggleDef;
+	public UIToggle ToggleAp;
+	public UIToggle ToggleMagicArmor;
+	public UIToggle ToggleHp;
+	// Use this for initialization
+	void Awake () {
+		// Registers under the runtime class name, so the class name must stay stable.
+		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+	}
+	void Start () {
+	
+	}
+
+    /// <summary>
+    /// Has no body, so any toggle wired to it does nothing here.
+    /// </summary>
+    public void ToggleSwitchNotice() {
+    }
+}

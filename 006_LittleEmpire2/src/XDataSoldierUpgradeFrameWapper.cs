@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds the upgrade list's grid and the item object placed into it.
+/// </summary>
+public class XDataSoldierUpgradeFrameWapper : MonoBehaviour 
+{
+
+	public GameObject Grid;
+	public GameObject SoldierUpgradeItemObj;
+
+	void Awake () {
+		// Registers under the runtime class name, so the class name must stay stable.
+		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+	}
+	void Start () {
+	
+	}
+}

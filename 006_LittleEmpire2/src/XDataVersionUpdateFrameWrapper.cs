@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds the update dialog's close button and its description.
+/// </summary>
+public class XDataVersionUpdateFrameWrapper : MonoBehaviour 
+{
+
+	public GameObject CloseButton;
+	public UILabel Desc;
+	
+	void Awake () {
+		// Registers under the runtime class name, so the class name must stay stable.
+		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+	}
+	void Start () {
+	
+	}
+}
