@@ -538,19 +538,19 @@ namespace com.zenmera.highlord
 			   ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				switch (obj) {
 					
-					case PBSpellExecuteType.ACTIVE: {
+					case PBSpellExecuteType.trace: {
 						ProtoWriter.WriteInt32(0, writer);
 						return;
 					}
-					case PBSpellExecuteType.WHILE_ATTACKING: {
+					case PBSpellExecuteType.aoe: {
 						ProtoWriter.WriteInt32(1, writer);
 						return;
 					}
-					case PBSpellExecuteType.BEFORE_DAMAGE: {
+					case PBSpellExecuteType.call: {
 						ProtoWriter.WriteInt32(2, writer);
 						return;
 					}
-					case PBSpellExecuteType.AFTER_DAMAGE: {
+					case PBSpellExecuteType.rush: {
 						ProtoWriter.WriteInt32(3, writer);
 						return;
 					}
@@ -564,10 +564,10 @@ namespace com.zenmera.highlord
 			public static PBSpellExecuteType Read(PBSpellExecuteType obj, ProtoReader reader) {
 			int __value =reader.ReadInt32();switch (__value) {
 					
-					case 0: return PBSpellExecuteType.ACTIVE;
-					case 1: return PBSpellExecuteType.WHILE_ATTACKING;
-					case 2: return PBSpellExecuteType.BEFORE_DAMAGE;
-					case 3: return PBSpellExecuteType.AFTER_DAMAGE;
+					case 0: return PBSpellExecuteType.trace;
+					case 1: return PBSpellExecuteType.aoe;
+					case 2: return PBSpellExecuteType.call;
+					case 3: return PBSpellExecuteType.rush;
 				}
 				reader.ThrowEnumException(typeof(PBSpellExecuteType), __value);
 				// Unreachable after the throw; present only so every path returns a value.

@@ -25,7 +25,7 @@ namespace com.zenmera.highlord
       int val = instance.gid;
       // Field numbers here must match the read side and the schema; changing one makes existing
       // data read into the wrong member or into extension data.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.nameIdSpecified)
@@ -42,37 +42,37 @@ namespace com.zenmera.highlord
     if (instance.typeSpecified)
     {
       int val = instance.type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.conditionTypeSpecified)
     {
       int val = instance.conditionType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.preTaskGidSpecified)
     {
       int val = instance.preTaskGid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.unlockLevelSpecified)
     {
       int val = instance.unlockLevel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.unlockBuildingSpecified)
     {
       int val = instance.unlockBuilding;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.unlockInstanceSpecified)
     {
       int val = instance.unlockInstance;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.deleteItemSpecified)
@@ -87,13 +87,13 @@ namespace com.zenmera.highlord
     if (instance.taskLinkSpecified)
     {
       int val = instance.taskLink;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.isInitSpecified)
     {
       bool val = instance.isInit;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
     }
     if (instance.rewards != null)
@@ -411,19 +411,19 @@ namespace com.zenmera.highlord
     if (instance.cdTimeSpecified)
     {
       int val = instance.cdTime;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.levelSpecified)
     {
       int val = instance.level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.maxDailyCountSpecified)
     {
       int val = instance.maxDailyCount;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     // Single sub-messages have no Specified flag; they are written whenever the reference is
@@ -588,7 +588,7 @@ namespace com.zenmera.highlord
     /// </summary>
     public static void Write(global::config.PBTavernConf.PBConfRecruitType obj, ProtoBuf.ProtoWriter writer)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::config.PBTavernConf.PBConfRecruitType instance = (global::config.PBTavernConf.PBConfRecruitType)obj;
       
             if (instance == global::config.PBTavernConf.PBConfRecruitType.SILVER) {
@@ -627,7 +627,7 @@ namespace com.zenmera.highlord
     if (instance.levelSpecified)
     {
       int val = instance.level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.rewards != null)
@@ -717,7 +717,7 @@ namespace com.zenmera.highlord
     if (instance.gidSpecified)
     {
       int val = instance.gid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.descSpecified)
@@ -732,7 +732,7 @@ namespace com.zenmera.highlord
     if (instance.buildingIdSpecified)
     {
       int val = instance.buildingId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (instance.levelConf != null)
@@ -864,7 +864,7 @@ namespace com.zenmera.highlord
     if (instance.levelSpecified)
     {
       int val = instance.level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -941,14 +941,14 @@ namespace com.zenmera.highlord
     /// </summary>
     public static void Write(global::config.PBTriggerType obj, ProtoBuf.ProtoWriter writer)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::config.PBTriggerType instance = (global::config.PBTriggerType)obj;
       
-            if (instance == global::config.PBTriggerType.NOMAL) {
+            if (instance == global::config.PBTriggerType.tapToLaunch) {
         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-      } else if (instance == global::config.PBTriggerType.RECURRING) {
+      } else if (instance == global::config.PBTriggerType.attackToLaunch) {
         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-      } else if (instance == global::config.PBTriggerType.INTERACTIVE) {
+      } else if (instance == global::config.PBTriggerType.passive) {
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
       } else ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance);
     }
@@ -959,11 +959,11 @@ namespace com.zenmera.highlord
       int num = reader.ReadInt32();
       
               if (num == 0) {
-          value = global::config.PBTriggerType.NOMAL;
+          value = global::config.PBTriggerType.tapToLaunch;
         } else if (num == 1) {
-          value = global::config.PBTriggerType.RECURRING;
+          value = global::config.PBTriggerType.attackToLaunch;
         } else if (num == 2) {
-          value = global::config.PBTriggerType.INTERACTIVE;
+          value = global::config.PBTriggerType.passive;
         } else reader.ThrowEnumException(typeof(global::config.PBTriggerType), num);
       
       return value;

@@ -42,7 +42,7 @@ namespace com.zenmera.highlord {
 		public static void Write(config.PBSkillConf.A.PBTargetPriority2 a, global::ProtoBuf.ProtoWriter b) {
 			// The header is always written as field 1 with varint wire type, even when the value
 			// turns out to be invalid and the next step throws.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			// The wire numbers are fixed here and must match the switch in the matching Read;
 			// reordering the enum members does not change them.
 			if (a == config.PBSkillConf.A.PBTargetPriority2.Center)
@@ -103,7 +103,7 @@ b.ThrowEnumException(typeof(config.PBSkillConf.A.PBTargetPriority2), num);
 		public static void Write(config.PBSkillConf.B.PBBounceType a, global::ProtoBuf.ProtoWriter b) {
 			// Only 0 and 1 are valid for this type; any other value throws after the header has
 			// already been written.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			if (a == config.PBSkillConf.B.PBBounceType.BounceSelf)
 				global::ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), b);
 			else if (a == config.PBSkillConf.B.PBBounceType.BounceInitialTarget)
@@ -152,7 +152,7 @@ b.ThrowEnumException(typeof(config.PBSkillConf.B.PBBounceType), num);
 		public static void Write(config.PBSkillConf.C.PBWeaponRepeatType a, global::ProtoBuf.ProtoWriter b) {
 			// The mapping is NoSame to 0, Equal to 1 and Similar to 2, matching the switch in the
 			// matching Read.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			if (a == config.PBSkillConf.C.PBWeaponRepeatType.NoSame)
 				global::ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), b);
 			else if (a == config.PBSkillConf.C.PBWeaponRepeatType.Equal)
@@ -186,7 +186,7 @@ b.ThrowEnumException(typeof(config.PBSkillConf.C.PBWeaponRepeatType), num);
 		/// separate type, so a change to one does not carry over to the other.
 		/// </summary>
 		public static void Write(config.PBSkillConf.PBTargetPriority a, global::ProtoBuf.ProtoWriter b) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			if (a == config.PBSkillConf.PBTargetPriority.Center)
 				global::ProtoBuf.ProtoWriter.WriteInt32(((int)(0)), b);
 			else if (a == config.PBSkillConf.PBTargetPriority.DoubleLastSime)

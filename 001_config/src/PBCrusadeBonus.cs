@@ -1,0 +1,12 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace config
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBCrusadeBonus")]
+  public class PBCrusadeBonus : global::ProtoBuf.IExtensible {
+    public PBCrusadeBonus() {}
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

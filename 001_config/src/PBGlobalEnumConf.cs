@@ -1,0 +1,22 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace config
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PBGlobalEnumConf")]
+  public class PBGlobalEnumConf : global::ProtoBuf.IExtensible {
+    public PBGlobalEnumConf() {}
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+    [global::ProtoBuf.ProtoContract(Name=@"PBHeroStatus")]
+    public enum PBHeroStatus
+    {
+    }
+
+    [global::ProtoBuf.ProtoContract(Name=@"PBTaskStatus")]
+    public enum PBTaskStatus
+    {
+    }
+  }
+}
