@@ -470,14 +470,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBAllianceConf Read(global::config.PBAllianceConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBAllianceConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBAllianceConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -487,14 +482,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBAllianceInstanceBaseConf Read(global::config.PBAllianceInstanceBaseConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBAllianceInstanceBaseConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBAllianceInstanceBaseConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -504,44 +494,28 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBAllianceInstanceConf Read(global::config.PBAllianceInstanceConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBAllianceInstanceConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBAllianceInstanceConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBAllianceInstanceConf.PBInstanceType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBAllianceInstanceConf.PBInstanceType Read(global::config.PBAllianceInstanceConf.PBInstanceType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBAllianceInstanceConf.PBInstanceType), value);
-      return default(global::config.PBAllianceInstanceConf.PBInstanceType);
+      return (global::config.PBAllianceInstanceConf.PBInstanceType)reader.ReadInt32();
     }
     public static void Write(global::config.PBAllianceShopConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBAllianceShopConf)) ThrowUnexpectedSubtype(typeof(global::config.PBAllianceShopConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBAllianceShopConf Read(global::config.PBAllianceShopConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBAllianceShopConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBAllianceShopConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -551,14 +525,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBArenaPVPRewardConf Read(global::config.PBArenaPVPRewardConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBArenaPVPRewardConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBArenaPVPRewardConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -568,14 +537,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBArenaShopConf Read(global::config.PBArenaShopConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBArenaShopConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBArenaShopConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -585,14 +549,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBArtifactAttrConf Read(global::config.PBArtifactAttrConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBArtifactAttrConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBArtifactAttrConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -602,44 +561,28 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBArtifactConf Read(global::config.PBArtifactConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBArtifactConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBArtifactConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBArtifactConf.PBArtifactType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBArtifactConf.PBArtifactType Read(global::config.PBArtifactConf.PBArtifactType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBArtifactConf.PBArtifactType), value);
-      return default(global::config.PBArtifactConf.PBArtifactType);
+      return (global::config.PBArtifactConf.PBArtifactType)reader.ReadInt32();
     }
     public static void Write(global::config.PBArtifactExpConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBArtifactExpConf)) ThrowUnexpectedSubtype(typeof(global::config.PBArtifactExpConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBArtifactExpConf Read(global::config.PBArtifactExpConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBArtifactExpConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBArtifactExpConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -649,44 +592,28 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBArtifactFragmentConf Read(global::config.PBArtifactFragmentConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBArtifactFragmentConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBArtifactFragmentConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBArtifactFragmentConf.PBArtifactFragmentType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBArtifactFragmentConf.PBArtifactFragmentType Read(global::config.PBArtifactFragmentConf.PBArtifactFragmentType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBArtifactFragmentConf.PBArtifactFragmentType), value);
-      return default(global::config.PBArtifactFragmentConf.PBArtifactFragmentType);
+      return (global::config.PBArtifactFragmentConf.PBArtifactFragmentType)reader.ReadInt32();
     }
     public static void Write(global::config.PBArtifactLevelConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBArtifactLevelConf)) ThrowUnexpectedSubtype(typeof(global::config.PBArtifactLevelConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBArtifactLevelConf Read(global::config.PBArtifactLevelConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBArtifactLevelConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBArtifactLevelConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -696,14 +623,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBArtifactSynthesisConf Read(global::config.PBArtifactSynthesisConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBArtifactSynthesisConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBArtifactSynthesisConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -713,14 +635,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBAttackArmorConf Read(global::config.PBAttackArmorConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBAttackArmorConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBAttackArmorConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -789,14 +706,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBAttributeConf Read(global::config.PBAttributeConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBAttributeConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBAttributeConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -806,14 +718,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBAttrMappingConf Read(global::config.PBAttrMappingConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBAttrMappingConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBAttrMappingConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -823,74 +730,47 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBBattleEnum Read(global::config.PBBattleEnum obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBBattleEnum(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBBattleEnum(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBBattleEnum.PBTechTarget obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBBattleEnum.PBTechTarget Read(global::config.PBBattleEnum.PBTechTarget obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBBattleEnum.PBTechTarget), value);
-      return default(global::config.PBBattleEnum.PBTechTarget);
+      return (global::config.PBBattleEnum.PBTechTarget)reader.ReadInt32();
     }
     public static void Write(global::config.PBBuildingConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBBuildingConf)) ThrowUnexpectedSubtype(typeof(global::config.PBBuildingConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBBuildingConf Read(global::config.PBBuildingConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBBuildingConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBBuildingConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBBuildingConf.PBBuildingMenuType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBBuildingConf.PBBuildingMenuType Read(global::config.PBBuildingConf.PBBuildingMenuType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBBuildingConf.PBBuildingMenuType), value);
-      return default(global::config.PBBuildingConf.PBBuildingMenuType);
+      return (global::config.PBBuildingConf.PBBuildingMenuType)reader.ReadInt32();
     }
     public static void Write(global::config.PBBuildingCountConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBBuildingCountConf)) ThrowUnexpectedSubtype(typeof(global::config.PBBuildingCountConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBBuildingCountConf Read(global::config.PBBuildingCountConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBBuildingCountConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBBuildingCountConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -900,14 +780,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBBuildingDecoBattleConf Read(global::config.PBBuildingDecoBattleConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBBuildingDecoBattleConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBBuildingDecoBattleConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -917,14 +792,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBBuildingDecoDisplayConf Read(global::config.PBBuildingDecoDisplayConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBBuildingDecoDisplayConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBBuildingDecoDisplayConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -934,14 +804,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBBuildingPopulationConf Read(global::config.PBBuildingPopulationConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBBuildingPopulationConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBBuildingPopulationConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -951,14 +816,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBBuildingProductionConf Read(global::config.PBBuildingProductionConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBBuildingProductionConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBBuildingProductionConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -968,14 +828,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBBuildingUpgradeConf Read(global::config.PBBuildingUpgradeConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBBuildingUpgradeConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBBuildingUpgradeConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -985,14 +840,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBCastleWallConf Read(global::config.PBCastleWallConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBCastleWallConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBCastleWallConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1002,44 +852,28 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBCondition Read(global::config.PBCondition obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBCondition(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBCondition(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBCondition.PBConditionVar obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBCondition.PBConditionVar Read(global::config.PBCondition.PBConditionVar obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBCondition.PBConditionVar), value);
-      return default(global::config.PBCondition.PBConditionVar);
+      return (global::config.PBCondition.PBConditionVar)reader.ReadInt32();
     }
     public static void Write(global::config.PBConditionsConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBConditionsConf)) ThrowUnexpectedSubtype(typeof(global::config.PBConditionsConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBConditionsConf Read(global::config.PBConditionsConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBConditionsConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBConditionsConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1049,14 +883,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBConf Read(global::config.PBConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1066,14 +895,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBConfReward Read(global::config.PBConfReward obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBConfReward(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBConfReward(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1083,14 +907,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBCrusadeBonus Read(global::config.PBCrusadeBonus obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBCrusadeBonus(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBCrusadeBonus(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1100,14 +919,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBCrusadeShopConf Read(global::config.PBCrusadeShopConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBCrusadeShopConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBCrusadeShopConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1117,14 +931,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBDailyTaskConf Read(global::config.PBDailyTaskConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBDailyTaskConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBDailyTaskConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1134,14 +943,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBDailyTaskPatternConf Read(global::config.PBDailyTaskPatternConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBDailyTaskPatternConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBDailyTaskPatternConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1151,14 +955,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBDifficultyNode Read(global::config.PBDifficultyNode obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBDifficultyNode(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBDifficultyNode(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1168,14 +967,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBEliteInstanceConf Read(global::config.PBEliteInstanceConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBEliteInstanceConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBEliteInstanceConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1185,14 +979,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBEnlargeInstanceConf Read(global::config.PBEnlargeInstanceConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBEnlargeInstanceConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBEnlargeInstanceConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1202,14 +991,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBEquipAttributeConf Read(global::config.PBEquipAttributeConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBEquipAttributeConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBEquipAttributeConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1219,44 +1003,28 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBEquipConf Read(global::config.PBEquipConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBEquipConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBEquipConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBEquipConf.PBConfEquipType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBEquipConf.PBConfEquipType Read(global::config.PBEquipConf.PBConfEquipType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBEquipConf.PBConfEquipType), value);
-      return default(global::config.PBEquipConf.PBConfEquipType);
+      return (global::config.PBEquipConf.PBConfEquipType)reader.ReadInt32();
     }
     public static void Write(global::config.PBEquipEnhanceConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBEquipEnhanceConf)) ThrowUnexpectedSubtype(typeof(global::config.PBEquipEnhanceConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBEquipEnhanceConf Read(global::config.PBEquipEnhanceConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBEquipEnhanceConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBEquipEnhanceConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1266,14 +1034,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBEquipFragmentConf Read(global::config.PBEquipFragmentConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBEquipFragmentConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBEquipFragmentConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1283,14 +1046,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBEquipSmelterConf Read(global::config.PBEquipSmelterConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBEquipSmelterConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBEquipSmelterConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1300,14 +1058,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBEvolveConf Read(global::config.PBEvolveConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBEvolveConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBEvolveConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1317,14 +1070,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBFlagEffectConf Read(global::config.PBFlagEffectConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBFlagEffectConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBFlagEffectConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1334,14 +1082,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBGemConf Read(global::config.PBGemConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBGemConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBGemConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1351,14 +1094,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBGemFragmentConf Read(global::config.PBGemFragmentConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBGemFragmentConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBGemFragmentConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -1368,14 +1106,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBGemShopConf Read(global::config.PBGemShopConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBGemShopConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBGemShopConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -2344,57 +2077,35 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBGlobalEnumConf Read(global::config.PBGlobalEnumConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBGlobalEnumConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBGlobalEnumConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBGlobalEnumConf.PBHeroStatus obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBGlobalEnumConf.PBHeroStatus Read(global::config.PBGlobalEnumConf.PBHeroStatus obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBGlobalEnumConf.PBHeroStatus), value);
-      return default(global::config.PBGlobalEnumConf.PBHeroStatus);
+      return (global::config.PBGlobalEnumConf.PBHeroStatus)reader.ReadInt32();
     }
     public static void Write(global::config.PBGlobalEnumConf.PBTaskStatus obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBGlobalEnumConf.PBTaskStatus Read(global::config.PBGlobalEnumConf.PBTaskStatus obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBGlobalEnumConf.PBTaskStatus), value);
-      return default(global::config.PBGlobalEnumConf.PBTaskStatus);
+      return (global::config.PBGlobalEnumConf.PBTaskStatus)reader.ReadInt32();
     }
     public static void Write(global::config.PBGoldenMineConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBGoldenMineConf)) ThrowUnexpectedSubtype(typeof(global::config.PBGoldenMineConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBGoldenMineConf Read(global::config.PBGoldenMineConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBGoldenMineConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBGoldenMineConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -2404,14 +2115,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBGuideConf Read(global::config.PBGuideConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBGuideConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBGuideConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -2421,14 +2127,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBGuideDetailConf Read(global::config.PBGuideDetailConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBGuideDetailConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBGuideDetailConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -2438,14 +2139,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBHeroArtifactConf Read(global::config.PBHeroArtifactConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBHeroArtifactConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBHeroArtifactConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -2455,14 +2151,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBHeroConf Read(global::config.PBHeroConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBHeroConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBHeroConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -2472,14 +2163,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBHeroLevelConf Read(global::config.PBHeroLevelConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBHeroLevelConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBHeroLevelConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -2745,14 +2431,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBHeroRuneConf Read(global::config.PBHeroRuneConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBHeroRuneConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBHeroRuneConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -2762,14 +2443,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBHeroRuneConf.PBRuneQualityConf Read(global::config.PBHeroRuneConf.PBRuneQualityConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBHeroRuneConf.PBRuneQualityConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBHeroRuneConf.PBRuneQualityConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -2779,14 +2455,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBHeroSfConf Read(global::config.PBHeroSfConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBHeroSfConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBHeroSfConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3069,14 +2740,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBIconConf Read(global::config.PBIconConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBIconConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBIconConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3086,14 +2752,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBInstanceArtConf Read(global::config.PBInstanceArtConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBInstanceArtConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBInstanceArtConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3103,74 +2764,47 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBInstanceConf Read(global::config.PBInstanceConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBInstanceConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBInstanceConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBInstanceConf.PBInstanceType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBInstanceConf.PBInstanceType Read(global::config.PBInstanceConf.PBInstanceType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBInstanceConf.PBInstanceType), value);
-      return default(global::config.PBInstanceConf.PBInstanceType);
+      return (global::config.PBInstanceConf.PBInstanceType)reader.ReadInt32();
     }
     public static void Write(global::config.PBInstanceItemConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBInstanceItemConf)) ThrowUnexpectedSubtype(typeof(global::config.PBInstanceItemConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBInstanceItemConf Read(global::config.PBInstanceItemConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBInstanceItemConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBInstanceItemConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBInstanceItemConf.PBInstanceType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBInstanceItemConf.PBInstanceType Read(global::config.PBInstanceItemConf.PBInstanceType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBInstanceItemConf.PBInstanceType), value);
-      return default(global::config.PBInstanceItemConf.PBInstanceType);
+      return (global::config.PBInstanceItemConf.PBInstanceType)reader.ReadInt32();
     }
     public static void Write(global::config.PBInstanceNewConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBInstanceNewConf)) ThrowUnexpectedSubtype(typeof(global::config.PBInstanceNewConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBInstanceNewConf Read(global::config.PBInstanceNewConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBInstanceNewConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBInstanceNewConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3180,44 +2814,28 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBItemConf Read(global::config.PBItemConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBItemConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBItemConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBItemConf.PBConfItemType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBItemConf.PBConfItemType Read(global::config.PBItemConf.PBConfItemType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBItemConf.PBConfItemType), value);
-      return default(global::config.PBItemConf.PBConfItemType);
+      return (global::config.PBItemConf.PBConfItemType)reader.ReadInt32();
     }
     public static void Write(global::config.PBLoopRewardConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBLoopRewardConf)) ThrowUnexpectedSubtype(typeof(global::config.PBLoopRewardConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBLoopRewardConf Read(global::config.PBLoopRewardConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBLoopRewardConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBLoopRewardConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3227,14 +2845,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBMysteryShopConf Read(global::config.PBMysteryShopConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBMysteryShopConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBMysteryShopConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3244,14 +2857,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBNewWarriorConf Read(global::config.PBNewWarriorConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBNewWarriorConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBNewWarriorConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3261,44 +2869,28 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBNotificationConf Read(global::config.PBNotificationConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBNotificationConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBNotificationConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBNotificationConf.PBNotificationDataTypeConf obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBNotificationConf.PBNotificationDataTypeConf Read(global::config.PBNotificationConf.PBNotificationDataTypeConf obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBNotificationConf.PBNotificationDataTypeConf), value);
-      return default(global::config.PBNotificationConf.PBNotificationDataTypeConf);
+      return (global::config.PBNotificationConf.PBNotificationDataTypeConf)reader.ReadInt32();
     }
     public static void Write(global::config.PBParamsConfig obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBParamsConfig)) ThrowUnexpectedSubtype(typeof(global::config.PBParamsConfig), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBParamsConfig Read(global::config.PBParamsConfig obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBParamsConfig(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBParamsConfig(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3308,14 +2900,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBPowerGoldListConf Read(global::config.PBPowerGoldListConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBPowerGoldListConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBPowerGoldListConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3325,14 +2912,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBPowerRankConf Read(global::config.PBPowerRankConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBPowerRankConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBPowerRankConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3342,14 +2924,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBPowerRankListConf Read(global::config.PBPowerRankListConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBPowerRankListConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBPowerRankListConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3378,14 +2955,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBRaidConf Read(global::config.PBRaidConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBRaidConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBRaidConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3395,14 +2967,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBRaidLevelConf Read(global::config.PBRaidLevelConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBRaidLevelConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBRaidLevelConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3412,57 +2979,35 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBScenarioConf Read(global::config.PBScenarioConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBScenarioConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBScenarioConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBScenarioConf.PBGamePointType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBScenarioConf.PBGamePointType Read(global::config.PBScenarioConf.PBGamePointType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBScenarioConf.PBGamePointType), value);
-      return default(global::config.PBScenarioConf.PBGamePointType);
+      return (global::config.PBScenarioConf.PBGamePointType)reader.ReadInt32();
     }
     public static void Write(global::config.PBScenarioConf.PBInterlocutorType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBScenarioConf.PBInterlocutorType Read(global::config.PBScenarioConf.PBInterlocutorType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBScenarioConf.PBInterlocutorType), value);
-      return default(global::config.PBScenarioConf.PBInterlocutorType);
+      return (global::config.PBScenarioConf.PBInterlocutorType)reader.ReadInt32();
     }
     public static void Write(global::config.PBScrollConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBScrollConf)) ThrowUnexpectedSubtype(typeof(global::config.PBScrollConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBScrollConf Read(global::config.PBScrollConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBScrollConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBScrollConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3472,14 +3017,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBScrollConf.PBScrollConfSynthesisConf Read(global::config.PBScrollConf.PBScrollConfSynthesisConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBScrollConf.PBScrollConfSynthesisConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBScrollConf.PBScrollConfSynthesisConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3489,14 +3029,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBSkillConf Read(global::config.PBSkillConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBSkillConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBSkillConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3506,14 +3041,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBSkillEffectConf Read(global::config.PBSkillEffectConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBSkillEffectConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBSkillEffectConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3523,30 +3053,19 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBSkillEffectConf.A Read(global::config.PBSkillEffectConf.A obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBSkillEffectConf.A(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBSkillEffectConf.A(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBSkillEffectConf.A.PBRegisterTarget obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBSkillEffectConf.A.PBRegisterTarget Read(global::config.PBSkillEffectConf.A.PBRegisterTarget obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBSkillEffectConf.A.PBRegisterTarget), value);
-      return default(global::config.PBSkillEffectConf.A.PBRegisterTarget);
+      return (global::config.PBSkillEffectConf.A.PBRegisterTarget)reader.ReadInt32();
     }
     public static global::config.PBStarChestConf Read(global::config.PBStarChestConf obj, ProtoReader reader) {
       int field;
@@ -3604,44 +3123,28 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBStoreConf Read(global::config.PBStoreConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBStoreConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBStoreConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
     }
     public static void Write(global::config.PBStoreConf.PBConfStorePageType obj, ProtoWriter writer) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      switch (obj) {
-      }
-      ProtoWriter.ThrowEnumException(writer, obj);
+      ProtoWriter.WriteInt32((int)obj, writer);
     }
     public static global::config.PBStoreConf.PBConfStorePageType Read(global::config.PBStoreConf.PBConfStorePageType obj, ProtoReader reader) {
-      int value = reader.ReadInt32();
-      switch (value) {
-      }
-      reader.ThrowEnumException(typeof(global::config.PBStoreConf.PBConfStorePageType), value);
-      return default(global::config.PBStoreConf.PBConfStorePageType);
+      return (global::config.PBStoreConf.PBConfStorePageType)reader.ReadInt32();
     }
     public static void Write(global::config.PBStringExtraConf obj, ProtoWriter writer) {
       if (obj.GetType() != typeof(global::config.PBStringExtraConf)) ThrowUnexpectedSubtype(typeof(global::config.PBStringExtraConf), obj.GetType());
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBStringExtraConf Read(global::config.PBStringExtraConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBStringExtraConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBStringExtraConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3651,14 +3154,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBSuitConf Read(global::config.PBSuitConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBSuitConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBSuitConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3708,14 +3206,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBTaskConditionConf Read(global::config.PBTaskConditionConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBTaskConditionConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBTaskConditionConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3877,14 +3370,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBWarriorConf Read(global::config.PBWarriorConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBWarriorConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBWarriorConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3894,14 +3382,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBWarriorItemConf Read(global::config.PBWarriorItemConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBWarriorItemConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBWarriorItemConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;
@@ -3911,14 +3394,9 @@ namespace com.zenmera.highlord {
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     public static global::config.PBWarriorLevelConf Read(global::config.PBWarriorLevelConf obj, ProtoReader reader) {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0) {
+      while (reader.ReadFieldHeader() > 0) {
         if (obj == null) { obj = new global::config.PBWarriorLevelConf(); ProtoReader.NoteObject(obj, reader); }
-        switch (field) {
-          default:
-            reader.AppendExtensionData(obj);
-            break;
-        }
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) { obj = new global::config.PBWarriorLevelConf(); ProtoReader.NoteObject(obj, reader); }
       return obj;

@@ -11,6 +11,1360 @@ namespace rpc
   /// </summary>
   public  class PBBaseMessageSerializer
   {
+    public static void Write(PBBaseMessage obj, ProtoWriter writer) {
+      if (obj.GetType() != typeof(PBBaseMessage)) com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBBaseMessage), obj.GetType());
+      {
+        PBBaseMessage.Action __val = obj.action;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        if (!global::System.Enum.IsDefined(typeof(PBBaseMessage.Action), __val)) ProtoWriter.ThrowEnumException(writer, __val);
+        ProtoWriter.WriteInt32((int)__val, writer);
+      }
+      if (obj.login != null) {
+        PBLoginMessage __val = obj.login;
+        ProtoWriter.WriteFieldHeader(10001, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBLoginMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.register != null) {
+        PBRegisterMessage __val = obj.register;
+        ProtoWriter.WriteFieldHeader(10002, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBRegisterMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getServerList != null) {
+        PBGetServerListMessage __val = obj.getServerList;
+        ProtoWriter.WriteFieldHeader(10004, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetServerListMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.changePassword != null) {
+        PBChangePasswordMessage __val = obj.changePassword;
+        ProtoWriter.WriteFieldHeader(10009, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChangePasswordMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.setName != null) {
+        PBSetNameMessage __val = obj.setName;
+        ProtoWriter.WriteFieldHeader(10010, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSetNameMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.visitUser != null) {
+        PBVisitUserMessage __val = obj.visitUser;
+        ProtoWriter.WriteFieldHeader(10011, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBVisitUserMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.inviteFriend != null) {
+        PBInviteFriendMessage __val = obj.inviteFriend;
+        ProtoWriter.WriteFieldHeader(10012, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBInviteFriendMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.agreeInvite != null) {
+        PBAgreeInviteMessage __val = obj.agreeInvite;
+        ProtoWriter.WriteFieldHeader(10013, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAgreeInviteMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.findUser != null) {
+        PBFindUserMessage __val = obj.findUser;
+        ProtoWriter.WriteFieldHeader(10014, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBFindUserMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.deleteFriend != null) {
+        PBDeleteFriendMessage __val = obj.deleteFriend;
+        ProtoWriter.WriteFieldHeader(10015, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBDeleteFriendMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getRandomUser != null) {
+        PBGetRandomUserMessage __val = obj.getRandomUser;
+        ProtoWriter.WriteFieldHeader(10016, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetRandomUserMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.rejectInvite != null) {
+        PBRejectInviteMessage __val = obj.rejectInvite;
+        ProtoWriter.WriteFieldHeader(10017, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBRejectInviteMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.enlargeFriend != null) {
+        PBEnlargeFriendMessage __val = obj.enlargeFriend;
+        ProtoWriter.WriteFieldHeader(10018, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEnlargeFriendMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getConf != null) {
+        PBGetConfMessage __val = obj.getConf;
+        ProtoWriter.WriteFieldHeader(10019, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetConfMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.sync != null) {
+        PBSyncMessage __val = obj.sync;
+        ProtoWriter.WriteFieldHeader(10021, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSyncMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.friendAddBlack != null) {
+        PBFriendAddBlackMessage __val = obj.friendAddBlack;
+        ProtoWriter.WriteFieldHeader(10022, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBFriendAddBlackMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.friendRemBlack != null) {
+        PBFriendRemBlackMessage __val = obj.friendRemBlack;
+        ProtoWriter.WriteFieldHeader(10023, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBFriendRemBlackMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.changeIcon != null) {
+        PBChangeIconMessage __val = obj.changeIcon;
+        ProtoWriter.WriteFieldHeader(10025, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChangeIconMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.changeSign != null) {
+        PBChangeSignMessage __val = obj.changeSign;
+        ProtoWriter.WriteFieldHeader(10026, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChangeSignMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.syncStamina != null) {
+        PBSyncStaminaMessage __val = obj.syncStamina;
+        ProtoWriter.WriteFieldHeader(10027, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSyncStaminaMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getBattleConf != null) {
+        PBGetBattleConfMessage __val = obj.getBattleConf;
+        ProtoWriter.WriteFieldHeader(10028, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetBattleConfMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getTaskReward != null) {
+        PBGetTaskRewardMessage __val = obj.getTaskReward;
+        ProtoWriter.WriteFieldHeader(10029, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetTaskRewardMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getDailyTaskReward != null) {
+        PBGetDailyTaskRewardMessage __val = obj.getDailyTaskReward;
+        ProtoWriter.WriteFieldHeader(10031, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetDailyTaskRewardMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.recoverAccount != null) {
+        PBRecoverAccountMessage __val = obj.recoverAccount;
+        ProtoWriter.WriteFieldHeader(10032, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBRecoverAccountMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.registerIOSNote != null) {
+        PBRegisterIOSNoteMessage __val = obj.registerIOSNote;
+        ProtoWriter.WriteFieldHeader(10033, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBRegisterIOSNoteMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.friendOptGift != null) {
+        PBFriendOptGiftMessage __val = obj.friendOptGift;
+        ProtoWriter.WriteFieldHeader(10034, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBFriendOptGiftMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getFriendGift != null) {
+        PBGetFriendGiftMessage __val = obj.getFriendGift;
+        ProtoWriter.WriteFieldHeader(10035, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetFriendGiftMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getServerList2 != null) {
+        PBGetServerListMessage2 __val = obj.getServerList2;
+        ProtoWriter.WriteFieldHeader(10038, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetServerListMessage2Serializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.createBuilding != null) {
+        PBCreateBuildingMessage __val = obj.createBuilding;
+        ProtoWriter.WriteFieldHeader(10051, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCreateBuildingMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.moveBuilding != null) {
+        PBMoveBuildingMessage __val = obj.moveBuilding;
+        ProtoWriter.WriteFieldHeader(10052, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBMoveBuildingMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.speedUpBuilding != null) {
+        PBSpeedUpBuildingMessage __val = obj.speedUpBuilding;
+        ProtoWriter.WriteFieldHeader(10053, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSpeedUpBuildingMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.buildingProduce != null) {
+        PBProduceBuildingMessage __val = obj.buildingProduce;
+        ProtoWriter.WriteFieldHeader(10054, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBProduceBuildingMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.buildingSell != null) {
+        PBSellBuildingMessage __val = obj.buildingSell;
+        ProtoWriter.WriteFieldHeader(10055, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSellBuildingMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.buildingHarvest != null) {
+        PBHarvestBuildingMessage __val = obj.buildingHarvest;
+        ProtoWriter.WriteFieldHeader(10056, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBHarvestBuildingMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.buildingCancel != null) {
+        PBCancelBuildingMessage __val = obj.buildingCancel;
+        ProtoWriter.WriteFieldHeader(10057, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCancelBuildingMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.buildingUpgrade != null) {
+        PBBuildingUpgradeMessage __val = obj.buildingUpgrade;
+        ProtoWriter.WriteFieldHeader(10058, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBBuildingUpgradeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.buildingHarvestConstruct != null) {
+        PBHarvestConstructBuildingMessage __val = obj.buildingHarvestConstruct;
+        ProtoWriter.WriteFieldHeader(10059, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBHarvestConstructBuildingMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.buildingHarvestUpgrade != null) {
+        PBHarvestUpgradeBuildingMessage __val = obj.buildingHarvestUpgrade;
+        ProtoWriter.WriteFieldHeader(10060, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBHarvestUpgradeBuildingMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.helpBuildingSpeed != null) {
+        PBHelpBuildingSpeedMessage __val = obj.helpBuildingSpeed;
+        ProtoWriter.WriteFieldHeader(10061, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBHelpBuildingSpeedMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.enlargeCity != null) {
+        PBEnlargeCityMessage __val = obj.enlargeCity;
+        ProtoWriter.WriteFieldHeader(10062, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEnlargeCityMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.recruitHero != null) {
+        PBRecruitHeroMessage __val = obj.recruitHero;
+        ProtoWriter.WriteFieldHeader(10101, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBRecruitHeroMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.promoteHero != null) {
+        PBPromoteHeroMessage __val = obj.promoteHero;
+        ProtoWriter.WriteFieldHeader(10102, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBPromoteHeroMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.evolveHero != null) {
+        PBEvolveHeroMessage __val = obj.evolveHero;
+        ProtoWriter.WriteFieldHeader(10103, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEvolveHeroMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.equipHero != null) {
+        PBEquipHeroMessage __val = obj.equipHero;
+        ProtoWriter.WriteFieldHeader(10105, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEquipHeroMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.unEquipHero != null) {
+        PBUnEquipHeroMessage __val = obj.unEquipHero;
+        ProtoWriter.WriteFieldHeader(10107, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBUnEquipHeroMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.enhanceHeroSkill != null) {
+        PBEnhanceHeroSkillMessage __val = obj.enhanceHeroSkill;
+        ProtoWriter.WriteFieldHeader(10108, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEnhanceHeroSkillMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.convertSoulToHero != null) {
+        PBConvertSoulToHeroMessage __val = obj.convertSoulToHero;
+        ProtoWriter.WriteFieldHeader(10110, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBConvertSoulToHeroMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.heroReset != null) {
+        PBHeroResetMessage __val = obj.heroReset;
+        ProtoWriter.WriteFieldHeader(10111, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBHeroResetMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.mysterySummon != null) {
+        PBMysterySummonMessage __val = obj.mysterySummon;
+        ProtoWriter.WriteFieldHeader(10112, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBMysterySummonMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.heroSoldierUpgrade != null) {
+        PBHeroSoldierUpgradeMessage __val = obj.heroSoldierUpgrade;
+        ProtoWriter.WriteFieldHeader(10113, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBHeroSoldierUpgradeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.heroBreakOut != null) {
+        PBHeroBreakOutMessage __val = obj.heroBreakOut;
+        ProtoWriter.WriteFieldHeader(10114, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBHeroBreakOutMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.equipRune != null) {
+        PBEquipRuneMessage __val = obj.equipRune;
+        ProtoWriter.WriteFieldHeader(10115, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEquipRuneMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getHeroBaseInfo != null) {
+        PBGetHeroBaseInfoMessage __val = obj.getHeroBaseInfo;
+        ProtoWriter.WriteFieldHeader(10116, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetHeroBaseInfoMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getHeroDetial != null) {
+        PBGetHeroDetialMessage __val = obj.getHeroDetial;
+        ProtoWriter.WriteFieldHeader(10117, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetHeroDetialMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.heroSkillReset != null) {
+        PBHeroSkillResetMessage __val = obj.heroSkillReset;
+        ProtoWriter.WriteFieldHeader(10118, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBHeroSkillResetMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.equipDecompose != null) {
+        PBEquipDecomposeMessage __val = obj.equipDecompose;
+        ProtoWriter.WriteFieldHeader(10151, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEquipDecomposeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.gemSynthesis != null) {
+        PBGemSynthesisMessage __val = obj.gemSynthesis;
+        ProtoWriter.WriteFieldHeader(10152, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGemSynthesisMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.gemInlay != null) {
+        PBGemInlayMessage __val = obj.gemInlay;
+        ProtoWriter.WriteFieldHeader(10153, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGemInlayMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.equipEnhance != null) {
+        PBEquipEnhanceMessage __val = obj.equipEnhance;
+        ProtoWriter.WriteFieldHeader(10155, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEquipEnhanceMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.gemUnInlay != null) {
+        PBGemUnInlayMessage __val = obj.gemUnInlay;
+        ProtoWriter.WriteFieldHeader(10156, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGemUnInlayMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.synthesisArtifact != null) {
+        PBSynthesisArtifactMessage __val = obj.synthesisArtifact;
+        ProtoWriter.WriteFieldHeader(10157, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSynthesisArtifactMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.artifactEnhance != null) {
+        PBArtifactEnhanceMessage __val = obj.artifactEnhance;
+        ProtoWriter.WriteFieldHeader(10158, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBArtifactEnhanceMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.synthesisEquip != null) {
+        PBSynthesisEquipMessage __val = obj.synthesisEquip;
+        ProtoWriter.WriteFieldHeader(10159, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSynthesisEquipMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.equipUpgrade != null) {
+        PBEquipUpgradeMessage __val = obj.equipUpgrade;
+        ProtoWriter.WriteFieldHeader(10160, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEquipUpgradeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.gemDecompose != null) {
+        PBGemDecomposeMessage __val = obj.gemDecompose;
+        ProtoWriter.WriteFieldHeader(10161, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGemDecomposeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.gemFragmentSynthesis != null) {
+        PBgemFragmentSynthesisMessage __val = obj.gemFragmentSynthesis;
+        ProtoWriter.WriteFieldHeader(10162, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBgemFragmentSynthesisMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.enhanceHeroAllEquip != null) {
+        PBEnhanceHeroAllEquipMessage __val = obj.enhanceHeroAllEquip;
+        ProtoWriter.WriteFieldHeader(10163, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEnhanceHeroAllEquipMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.itemBuy != null) {
+        PBItemBuyMessage __val = obj.itemBuy;
+        ProtoWriter.WriteFieldHeader(10204, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBItemBuyMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.itemSell != null) {
+        PBItemSellMessage __val = obj.itemSell;
+        ProtoWriter.WriteFieldHeader(10205, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBItemSellMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.itemUse != null) {
+        PBItemUseMessage __val = obj.itemUse;
+        ProtoWriter.WriteFieldHeader(10206, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBItemUseMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.mysteryExchange != null) {
+        PBMysteryExchangeMessage __val = obj.mysteryExchange;
+        ProtoWriter.WriteFieldHeader(10207, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBMysteryExchangeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.mysteryRefresh != null) {
+        PBMysteryRefreshMessage __val = obj.mysteryRefresh;
+        ProtoWriter.WriteFieldHeader(10208, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBMysteryRefreshMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.arenaShopExchange != null) {
+        PBArenaShopExchangeMessage __val = obj.arenaShopExchange;
+        ProtoWriter.WriteFieldHeader(10209, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBArenaShopExchangeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.mysteryAutoRefresh != null) {
+        PBMysteryAutoRefreshMessage __val = obj.mysteryAutoRefresh;
+        ProtoWriter.WriteFieldHeader(10210, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBMysteryAutoRefreshMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.buyVipReward != null) {
+        PBBuyVipRewardMessage __val = obj.buyVipReward;
+        ProtoWriter.WriteFieldHeader(10211, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBBuyVipRewardMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.gemShopExchange != null) {
+        PBGemShopExchangeMessage __val = obj.gemShopExchange;
+        ProtoWriter.WriteFieldHeader(10212, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGemShopExchangeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.gemShopRefresh != null) {
+        PBGemShopRefreshMessage __val = obj.gemShopRefresh;
+        ProtoWriter.WriteFieldHeader(10213, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGemShopRefreshMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.useGoldenFinger != null) {
+        PBUseGoldenFingerMessage __val = obj.useGoldenFinger;
+        ProtoWriter.WriteFieldHeader(10214, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBUseGoldenFingerMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceShopExchange != null) {
+        PBAllianceShopExchangeMessage __val = obj.allianceShopExchange;
+        ProtoWriter.WriteFieldHeader(10215, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceShopExchangeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.setNameUseMojo != null) {
+        PBSetNameUseMojoMessage __val = obj.setNameUseMojo;
+        ProtoWriter.WriteFieldHeader(10216, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSetNameUseMojoMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.clickRefreshIcon != null) {
+        PBClickRefreshIconMessage __val = obj.clickRefreshIcon;
+        ProtoWriter.WriteFieldHeader(10217, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBClickRefreshIconMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.crusadeShopExchange != null) {
+        PBCrusadeShopExchangeMessage __val = obj.crusadeShopExchange;
+        ProtoWriter.WriteFieldHeader(10218, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCrusadeShopExchangeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.useMasteryItem != null) {
+        PBUseMasteryItemMessage __val = obj.useMasteryItem;
+        ProtoWriter.WriteFieldHeader(10219, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBUseMasteryItemMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.crusadeShopRefresh != null) {
+        PBCrusadeShopRefreshMessage __val = obj.crusadeShopRefresh;
+        ProtoWriter.WriteFieldHeader(10220, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCrusadeShopRefreshMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getArmy != null) {
+        PBGetArmyMessage __val = obj.getArmy;
+        ProtoWriter.WriteFieldHeader(10251, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetArmyMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.layoutArmy != null) {
+        PBLayoutArmyMessage __val = obj.layoutArmy;
+        ProtoWriter.WriteFieldHeader(10252, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBLayoutArmyMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.heroCanFight != null) {
+        PBHeroCanFightMessage __val = obj.heroCanFight;
+        ProtoWriter.WriteFieldHeader(10253, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBHeroCanFightMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.visitArmyLayout != null) {
+        PBVisitArmyLayoutMessage __val = obj.visitArmyLayout;
+        ProtoWriter.WriteFieldHeader(10254, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBVisitArmyLayoutMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getPVPTopRank != null) {
+        PBGetPVPTopRankMessage __val = obj.getPVPTopRank;
+        ProtoWriter.WriteFieldHeader(10301, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetPVPTopRankMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.findPVPOpponent != null) {
+        PBFindPVPOpponentMessage __val = obj.findPVPOpponent;
+        ProtoWriter.WriteFieldHeader(10303, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBFindPVPOpponentMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.arenaPVPFight != null) {
+        PBArenaPVPFightMessage __val = obj.arenaPVPFight;
+        ProtoWriter.WriteFieldHeader(10305, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBArenaPVPFightMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.arenaGrabFight != null) {
+        PBArenaGrabFightMessage __val = obj.arenaGrabFight;
+        ProtoWriter.WriteFieldHeader(10308, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBArenaGrabFightMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.arenaGrabFindOpps != null) {
+        PBArenaGrabFindOppsMessage __val = obj.arenaGrabFindOpps;
+        ProtoWriter.WriteFieldHeader(10309, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBArenaGrabFindOppsMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.instanceFight != null) {
+        PBInstanceFightMessage __val = obj.instanceFight;
+        ProtoWriter.WriteFieldHeader(10351, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBInstanceFightMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.instancePrepare != null) {
+        PBInstancePrepareMessage __val = obj.instancePrepare;
+        ProtoWriter.WriteFieldHeader(10352, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBInstancePrepareMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.instanceReset != null) {
+        PBInstanceResetMessage __val = obj.instanceReset;
+        ProtoWriter.WriteFieldHeader(10353, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBInstanceResetMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.instanceSweep != null) {
+        PBInstanceSweepMessage __val = obj.instanceSweep;
+        ProtoWriter.WriteFieldHeader(10354, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBInstanceSweepMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.enlargeCityFight != null) {
+        PBEnlargeCityFightMessage __val = obj.enlargeCityFight;
+        ProtoWriter.WriteFieldHeader(10361, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEnlargeCityFightMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.enlargeCityPrepare != null) {
+        PBEnlargeCityPrepareMessage __val = obj.enlargeCityPrepare;
+        ProtoWriter.WriteFieldHeader(10362, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBEnlargeCityPrepareMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.starChestOpen != null) {
+        PBStarChestOpenMessage __val = obj.starChestOpen;
+        ProtoWriter.WriteFieldHeader(10371, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBStarChestOpenMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.raidInstancePrepare != null) {
+        PBRaidInstancePrepareMessage __val = obj.raidInstancePrepare;
+        ProtoWriter.WriteFieldHeader(10381, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBRaidInstancePrepareMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.raidInstanceFight != null) {
+        PBRaidInstanceFightMessage __val = obj.raidInstanceFight;
+        ProtoWriter.WriteFieldHeader(10382, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBRaidInstanceFightMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.mailOperation != null) {
+        PBMailOperationMessage __val = obj.mailOperation;
+        ProtoWriter.WriteFieldHeader(10401, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBMailOperationMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.sendMail != null) {
+        PBSendMailMessage __val = obj.sendMail;
+        ProtoWriter.WriteFieldHeader(10402, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSendMailMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.sendAllianceMail != null) {
+        PBSendAllianceMailMessage __val = obj.sendAllianceMail;
+        ProtoWriter.WriteFieldHeader(10403, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSendAllianceMailMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceRefresh != null) {
+        PBAllianceRefreshMessage __val = obj.allianceRefresh;
+        ProtoWriter.WriteFieldHeader(10420, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceRefreshMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceGet != null) {
+        PBAllianceGetMessage __val = obj.allianceGet;
+        ProtoWriter.WriteFieldHeader(10421, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceGetMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceGetApplicants != null) {
+        PBAllianceGetApplicantsMessage __val = obj.allianceGetApplicants;
+        ProtoWriter.WriteFieldHeader(10422, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceGetApplicantsMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceDismiss != null) {
+        PBAllianceDismissMessage __val = obj.allianceDismiss;
+        ProtoWriter.WriteFieldHeader(10423, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceDismissMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceCreate != null) {
+        PBAllianceCreateMessage __val = obj.allianceCreate;
+        ProtoWriter.WriteFieldHeader(10424, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceCreateMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceRequestJoin != null) {
+        PBAllianceRequestJoinMessage __val = obj.allianceRequestJoin;
+        ProtoWriter.WriteFieldHeader(10425, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceRequestJoinMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceCancelRequestJoin != null) {
+        PBAllianceCancelRequestJoinMessage __val = obj.allianceCancelRequestJoin;
+        ProtoWriter.WriteFieldHeader(10426, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceCancelRequestJoinMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceDenyRequest != null) {
+        PBAllianceDenyRequestMessage __val = obj.allianceDenyRequest;
+        ProtoWriter.WriteFieldHeader(10427, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceDenyRequestMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceAllowRequest != null) {
+        PBAllianceAllowRequestMessage __val = obj.allianceAllowRequest;
+        ProtoWriter.WriteFieldHeader(10428, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceAllowRequestMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.alliancePromotion != null) {
+        PBAlliancePromotionMessage __val = obj.alliancePromotion;
+        ProtoWriter.WriteFieldHeader(10429, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAlliancePromotionMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceDemotion != null) {
+        PBAllianceDemotionMessage __val = obj.allianceDemotion;
+        ProtoWriter.WriteFieldHeader(10430, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceDemotionMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceUpdateNickname != null) {
+        PBAllianceUpdateNicknameMessage __val = obj.allianceUpdateNickname;
+        ProtoWriter.WriteFieldHeader(10431, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceUpdateNicknameMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceUpdateSignature != null) {
+        PBAllianceUpdateSignatureMessage __val = obj.allianceUpdateSignature;
+        ProtoWriter.WriteFieldHeader(10432, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceUpdateSignatureMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceSearchName != null) {
+        PBAllianceSearchNameMessage __val = obj.allianceSearchName;
+        ProtoWriter.WriteFieldHeader(10433, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceSearchNameMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceGetRank != null) {
+        PBAllianceGetRankMessage __val = obj.allianceGetRank;
+        ProtoWriter.WriteFieldHeader(10435, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceGetRankMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceContributeResource != null) {
+        PBAllianceContributeResourceMessage __val = obj.allianceContributeResource;
+        ProtoWriter.WriteFieldHeader(10436, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceContributeResourceMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceChangeAllianceChief != null) {
+        PBAllianceChangeAllianceChiefMessage __val = obj.allianceChangeAllianceChief;
+        ProtoWriter.WriteFieldHeader(10437, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceChangeAllianceChiefMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceGetMails != null) {
+        PBAllianceGetMailsMessage __val = obj.allianceGetMails;
+        ProtoWriter.WriteFieldHeader(10439, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceGetMailsMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceChangeIcon != null) {
+        PBAllianceChangeIconMessage __val = obj.allianceChangeIcon;
+        ProtoWriter.WriteFieldHeader(10443, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceChangeIconMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceOpen != null) {
+        PBAllianceInstanceOpen __val = obj.allianceInstanceOpen;
+        ProtoWriter.WriteFieldHeader(10444, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceOpenSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstancePrepare != null) {
+        PBAllianceInstancePrepare __val = obj.allianceInstancePrepare;
+        ProtoWriter.WriteFieldHeader(10445, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstancePrepareSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceFight != null) {
+        PBAllianceInstanceFight __val = obj.allianceInstanceFight;
+        ProtoWriter.WriteFieldHeader(10446, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceFightSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceDropApply != null) {
+        PBAllianceInstanceDropApply __val = obj.allianceInstanceDropApply;
+        ProtoWriter.WriteFieldHeader(10447, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceDropApplySerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceDropDist != null) {
+        PBAllianceInstanceDropDist __val = obj.allianceInstanceDropDist;
+        ProtoWriter.WriteFieldHeader(10448, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceDropDistSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceGetMemberRank != null) {
+        PBAllianceInstanceGetMemberRank __val = obj.allianceInstanceGetMemberRank;
+        ProtoWriter.WriteFieldHeader(10449, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceGetMemberRankSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceGetTotalRank != null) {
+        PBAllianceInstanceGetTotalRank __val = obj.allianceInstanceGetTotalRank;
+        ProtoWriter.WriteFieldHeader(10450, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceGetTotalRankSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.battleFight != null) {
+        PBBattleFightMessage __val = obj.battleFight;
+        ProtoWriter.WriteFieldHeader(10451, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBBattleFightMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.battleReplay != null) {
+        PBBattleReplayMessage __val = obj.battleReplay;
+        ProtoWriter.WriteFieldHeader(10452, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBBattleReplayMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceWarMap != null) {
+        PBAllianceWarMap __val = obj.allianceWarMap;
+        ProtoWriter.WriteFieldHeader(10461, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceWarMapSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceWarMemberList != null) {
+        PBAllianceWarMemberList __val = obj.allianceWarMemberList;
+        ProtoWriter.WriteFieldHeader(10462, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceWarMemberListSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceWarSelectPlayer != null) {
+        PBAllianceWarSelectPlayer __val = obj.allianceWarSelectPlayer;
+        ProtoWriter.WriteFieldHeader(10463, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceWarSelectPlayerSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceWarLayout != null) {
+        PBAllianceWarLayout __val = obj.allianceWarLayout;
+        ProtoWriter.WriteFieldHeader(10464, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceWarLayoutSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceWarFight != null) {
+        PBAllianceWarFight __val = obj.allianceWarFight;
+        ProtoWriter.WriteFieldHeader(10465, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceWarFightSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceWarReportList != null) {
+        PBAllianceWarReportList __val = obj.allianceWarReportList;
+        ProtoWriter.WriteFieldHeader(10466, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceWarReportListSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceWarReportDetail != null) {
+        PBAllianceWarReportDetail __val = obj.allianceWarReportDetail;
+        ProtoWriter.WriteFieldHeader(10467, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceWarReportDetailSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceWarReplay != null) {
+        PBAllianceWarReplay __val = obj.allianceWarReplay;
+        ProtoWriter.WriteFieldHeader(10468, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceWarReplaySerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.checkVersion != null) {
+        PBCheckVersionMessage __val = obj.checkVersion;
+        ProtoWriter.WriteFieldHeader(10504, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCheckVersionMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.monthCardReward != null) {
+        PBMonthCardRewardMessage __val = obj.monthCardReward;
+        ProtoWriter.WriteFieldHeader(10551, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBMonthCardRewardMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getActivityReward != null) {
+        PBGetActivityRewardMessage __val = obj.getActivityReward;
+        ProtoWriter.WriteFieldHeader(10552, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetActivityRewardMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.getActivationCodeReward != null) {
+        PBGetActivationCodeRewardMessage __val = obj.getActivationCodeReward;
+        ProtoWriter.WriteFieldHeader(10553, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBGetActivationCodeRewardMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.buyOnSaleItem != null) {
+        PBOnSaleBuyMessage __val = obj.buyOnSaleItem;
+        ProtoWriter.WriteFieldHeader(10554, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBOnSaleBuyMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chargeSetInviteCode != null) {
+        PBChargeSetInviteCodeMessage __val = obj.chargeSetInviteCode;
+        ProtoWriter.WriteFieldHeader(10555, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChargeSetInviteCodeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chargeGetSelfInviteCode != null) {
+        PBChargeGetSelfInviteCodeMessage __val = obj.chargeGetSelfInviteCode;
+        ProtoWriter.WriteFieldHeader(10556, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChargeGetSelfInviteCodeMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chargeGetReward != null) {
+        PBChargeGetRewardMessage __val = obj.chargeGetReward;
+        ProtoWriter.WriteFieldHeader(10557, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChargeGetRewardMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.createPaymentOrder != null) {
+        PBCreatePaymentOrderMessage __val = obj.createPaymentOrder;
+        ProtoWriter.WriteFieldHeader(10601, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCreatePaymentOrderMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.pay3PartyReceipt != null) {
+        PBPay3PartyReceiptMessage __val = obj.pay3PartyReceipt;
+        ProtoWriter.WriteFieldHeader(10604, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBPay3PartyReceiptMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.crusadeChangeStatus != null) {
+        PBCrusadeChangeStatusMessage __val = obj.crusadeChangeStatus;
+        ProtoWriter.WriteFieldHeader(10651, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCrusadeChangeStatusMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.crusadeChooseOpponent != null) {
+        PBCrusadeChooseOpponentMessage __val = obj.crusadeChooseOpponent;
+        ProtoWriter.WriteFieldHeader(10652, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCrusadeChooseOpponentMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.crusadeFight != null) {
+        PBCrusadeFightMessage __val = obj.crusadeFight;
+        ProtoWriter.WriteFieldHeader(10653, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCrusadeFightMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.crusadeFriend != null) {
+        PBCrusadeFriendMessage __val = obj.crusadeFriend;
+        ProtoWriter.WriteFieldHeader(10654, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCrusadeFriendMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.crusadeReward != null) {
+        PBCrusadeRewardMessage __val = obj.crusadeReward;
+        ProtoWriter.WriteFieldHeader(10655, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCrusadeRewardMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceGetInstanceList != null) {
+        PBAllianceGetInstanceListMessage __val = obj.allianceGetInstanceList;
+        ProtoWriter.WriteFieldHeader(10671, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceGetInstanceListMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceGetDropApps != null) {
+        PBAllianceInstanceGetDropApps __val = obj.allianceInstanceGetDropApps;
+        ProtoWriter.WriteFieldHeader(10672, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceGetDropAppsSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceDropAppDetail != null) {
+        PBAllianceInstanceDropAppDetail __val = obj.allianceInstanceDropAppDetail;
+        ProtoWriter.WriteFieldHeader(10673, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceDropAppDetailSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceFetchDetail != null) {
+        PBAllianceFetchDetailMessage __val = obj.allianceFetchDetail;
+        ProtoWriter.WriteFieldHeader(10674, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceFetchDetailMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceGetDrops != null) {
+        PBAllianceInstanceGetDropsMessage __val = obj.allianceInstanceGetDrops;
+        ProtoWriter.WriteFieldHeader(10675, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceGetDropsMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceInstanceGetDropsDistList != null) {
+        PBAllianceInstanceGetDropsDistListMessage __val = obj.allianceInstanceGetDropsDistList;
+        ProtoWriter.WriteFieldHeader(10676, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceInstanceGetDropsDistListMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageHomeLayout != null) {
+        PBCageHomeLayout __val = obj.cageHomeLayout;
+        ProtoWriter.WriteFieldHeader(10701, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageHomeLayoutSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageFriendLayout != null) {
+        PBCageFriendLayout __val = obj.cageFriendLayout;
+        ProtoWriter.WriteFieldHeader(10702, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageFriendLayoutSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageCancelLayout != null) {
+        PBCageCancelLayout __val = obj.cageCancelLayout;
+        ProtoWriter.WriteFieldHeader(10703, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageCancelLayoutSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageFriendCancelLayout != null) {
+        PBCageFriendCancelLayout __val = obj.cageFriendCancelLayout;
+        ProtoWriter.WriteFieldHeader(10704, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageFriendCancelLayoutSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageDefenseInvite != null) {
+        PBCageDefenseInvite __val = obj.cageDefenseInvite;
+        ProtoWriter.WriteFieldHeader(10705, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageDefenseInviteSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageDefenseHarvest != null) {
+        PBCageDefenseHarvest __val = obj.cageDefenseHarvest;
+        ProtoWriter.WriteFieldHeader(10706, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageDefenseHarvestSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageRefreshOpponent != null) {
+        PBCageRefreshOpponent __val = obj.cageRefreshOpponent;
+        ProtoWriter.WriteFieldHeader(10707, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageRefreshOpponentSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageAttack != null) {
+        PBCageAttack __val = obj.cageAttack;
+        ProtoWriter.WriteFieldHeader(10708, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageAttackSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageRescue != null) {
+        PBCageRescue __val = obj.cageRescue;
+        ProtoWriter.WriteFieldHeader(10709, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageRescueSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageReleaseSlave != null) {
+        PBCageReleaseSlave __val = obj.cageReleaseSlave;
+        ProtoWriter.WriteFieldHeader(10710, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageReleaseSlaveSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageRevengeInvite != null) {
+        PBCageRevengeInvite __val = obj.cageRevengeInvite;
+        ProtoWriter.WriteFieldHeader(10711, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageRevengeInviteSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageHelpRevenge != null) {
+        PBCageHelpRevenge __val = obj.cageHelpRevenge;
+        ProtoWriter.WriteFieldHeader(10712, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageHelpRevengeSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageGetEnemy != null) {
+        PBCageGetEnemy __val = obj.cageGetEnemy;
+        ProtoWriter.WriteFieldHeader(10713, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageGetEnemySerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageGetHomeLayout != null) {
+        PBCageGetHomeLayout __val = obj.cageGetHomeLayout;
+        ProtoWriter.WriteFieldHeader(10714, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageGetHomeLayoutSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.cageGetHelpOtherLayout != null) {
+        PBCageGetHelpOtherLayout __val = obj.cageGetHelpOtherLayout;
+        ProtoWriter.WriteFieldHeader(10715, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCageGetHelpOtherLayoutSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.checkValid != null) {
+        PBCheckValidMessage __val = obj.checkValid;
+        ProtoWriter.WriteFieldHeader(10716, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBCheckValidMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunEscort != null) {
+        PBChickenRunEscortMessage __val = obj.chickenRunEscort;
+        ProtoWriter.WriteFieldHeader(10731, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunEscortMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunInvite != null) {
+        PBChickenRunInviteMessage __val = obj.chickenRunInvite;
+        ProtoWriter.WriteFieldHeader(10732, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunInviteMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunRefresh != null) {
+        PBChickenRunRefreshMessage __val = obj.chickenRunRefresh;
+        ProtoWriter.WriteFieldHeader(10733, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunRefreshMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunStart != null) {
+        PBChickenRunStartMessage __val = obj.chickenRunStart;
+        ProtoWriter.WriteFieldHeader(10734, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunStartMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunLootSearch != null) {
+        PBChickenRunLootSearchMessage __val = obj.chickenRunLootSearch;
+        ProtoWriter.WriteFieldHeader(10735, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunLootSearchMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunAttack != null) {
+        PBChickenRunAttackMessage __val = obj.chickenRunAttack;
+        ProtoWriter.WriteFieldHeader(10736, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunAttackMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunHelp != null) {
+        PBChickenRunHelpMessage __val = obj.chickenRunHelp;
+        ProtoWriter.WriteFieldHeader(10737, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunHelpMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunLootPlayback != null) {
+        PBChickenRunLootPlaybackMessage __val = obj.chickenRunLootPlayback;
+        ProtoWriter.WriteFieldHeader(10738, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunLootPlaybackMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunBack != null) {
+        PBChickenRunBackMessage __val = obj.chickenRunBack;
+        ProtoWriter.WriteFieldHeader(10739, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunBackMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunHelpView != null) {
+        PBChickenRunHelpViewMessage __val = obj.chickenRunHelpView;
+        ProtoWriter.WriteFieldHeader(10740, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunHelpViewMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.chickenRunLootPrepare != null) {
+        PBChickenRunLootPrepareMessage __val = obj.chickenRunLootPrepare;
+        ProtoWriter.WriteFieldHeader(10741, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBChickenRunLootPrepareMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.allianceLogFetch != null) {
+        PBAllianceLogFetchMessage __val = obj.allianceLogFetch;
+        ProtoWriter.WriteFieldHeader(10751, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBAllianceLogFetchMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.pushFunction != null) {
+        PBPushFunction __val = obj.pushFunction;
+        ProtoWriter.WriteFieldHeader(10752, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBPushFunctionSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      if (obj.sendClientError != null) {
+        PBSendClientErrorMessage __val = obj.sendClientError;
+        ProtoWriter.WriteFieldHeader(11007, WireType.String, writer);
+        SubItemToken __tok = ProtoWriter.StartSubItem(__val, writer);
+        PBSendClientErrorMessageSerializer.Write(__val, writer);
+        ProtoWriter.EndSubItem(__tok, writer);
+      }
+      ProtoWriter.AppendExtensionData(obj, writer);
+    }
     /// <summary>
     /// Merges into the given instance when there is one, and creates one lazily when it is null. It
     /// never returns null: even an empty stream yields a new, empty PBBaseMessage. A field that

@@ -123,11 +123,11 @@ namespace rpc
             /// The replay type is decoded from field 1 by its own contract, so it must itself be a
             /// protobuf-net contract type.
             /// </summary>
-            private VALRORIO.Data.PlaybackData _playback = null;
+            private LBE.Data.PlaybackData _playback = null;
 
             [DefaultValue(null)]
             [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"playback", DataFormat = global::ProtoBuf.DataFormat.Default)]
-            public VALRORIO.Data.PlaybackData playback
+            public LBE.Data.PlaybackData playback
             {
                 get
                 {

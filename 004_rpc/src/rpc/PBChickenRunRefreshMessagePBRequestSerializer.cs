@@ -9,7 +9,7 @@ namespace rpc {
     public static void Write(PBChickenRunRefreshMessage.PBRequest instance, ProtoWriter writer)
     {
       if(instance.GetType() != typeof(PBChickenRunRefreshMessage.PBRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunRefreshMessage.PBRequest), instance.GetType());
+        com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunRefreshMessage.PBRequest), instance.GetType());
 
       // The Specified flag, not the value, decides presence, so a cost of zero is still sent when
       // the flag is set.

@@ -9,7 +9,7 @@ namespace rpc {
     public static void Write(PBChickenRunStartMessage.PBResponse instance, ProtoWriter writer)
     {
       if(instance.GetType() != typeof(PBChickenRunStartMessage.PBResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunStartMessage.PBResponse), instance.GetType());
+        com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunStartMessage.PBResponse), instance.GetType());
 
       PBChickenRunningView __running = instance.running;
       // A null view writes no field at all, so the receiver cannot tell "no view" from a view that

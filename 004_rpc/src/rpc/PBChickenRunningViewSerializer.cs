@@ -13,7 +13,7 @@ namespace rpc {
       // Only the exact type is accepted, because a subclass's extra members would be silently
       // dropped by this fixed field list.
       if(instance.GetType() != typeof(PBChickenRunningView))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunningView), instance.GetType());
+        com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunningView), instance.GetType());
 
       PBChickenSingleRunning __selfRunning = instance.selfRunning;
       // A null sub-message is left out of the stream entirely, so the reader keeps whatever

@@ -11,7 +11,7 @@ namespace rpc {
     {
       // Rejects subclasses, whose extra members this fixed field list would drop.
       if(instance.GetType() != typeof(PBChickenSingleRunning.PBLootEvent))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenSingleRunning.PBLootEvent), instance.GetType());
+        com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenSingleRunning.PBLootEvent), instance.GetType());
 
       if(instance.idSpecified)
       {

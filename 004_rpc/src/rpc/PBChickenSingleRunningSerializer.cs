@@ -12,7 +12,7 @@ namespace rpc {
     {
       // Subclasses are rejected because only this type's fields are written.
       if(instance.GetType() != typeof(PBChickenSingleRunning))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenSingleRunning), instance.GetType());
+        com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenSingleRunning), instance.GetType());
 
       // Each scalar is written only when its Specified flag is set, so a zero value can still be
       // sent explicitly.

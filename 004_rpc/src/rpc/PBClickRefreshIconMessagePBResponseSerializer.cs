@@ -9,7 +9,7 @@ namespace rpc {
     public static void Write(PBClickRefreshIconMessage.PBResponse instance, ProtoWriter writer)
     {
       if(instance.GetType() != typeof(PBClickRefreshIconMessage.PBResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PBClickRefreshIconMessage.PBResponse), instance.GetType());
+        com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBClickRefreshIconMessage.PBResponse), instance.GetType());
 
       // Only the retained unknown fields are written, so a fresh instance encodes as an empty
       // message.

@@ -9,7 +9,7 @@ namespace rpc {
     public static void Write(PBConvertSoulToHeroMessage.PBRequest instance, ProtoWriter writer)
     {
       if(instance.GetType() != typeof(PBConvertSoulToHeroMessage.PBRequest))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PBConvertSoulToHeroMessage.PBRequest), instance.GetType());
+        com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBConvertSoulToHeroMessage.PBRequest), instance.GetType());
 
       // Presence follows soulGidSpecified, so a gid of 0 is sent only when the flag is set.
       if(instance.soulGidSpecified)

@@ -9,7 +9,7 @@ namespace rpc {
     public static void Write(PBConvertSoulToHeroMessage.PBResponse instance, ProtoWriter writer)
     {
       if(instance.GetType() != typeof(PBConvertSoulToHeroMessage.PBResponse))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PBConvertSoulToHeroMessage.PBResponse), instance.GetType());
+        com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBConvertSoulToHeroMessage.PBResponse), instance.GetType());
 
       // With nothing retained, this writes an empty message.
       ProtoWriter.AppendExtensionData(instance, writer);

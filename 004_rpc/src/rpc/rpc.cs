@@ -16,11 +16,11 @@ namespace rpc
             // Only the exact type is accepted. A derived instance throws here rather than being
             // written with this type's fields.
             if (obj.GetType() != typeof(PBChickenRunInviteMessage.PBRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunInviteMessage.PBRequest), obj.GetType());
+                com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunInviteMessage.PBRequest), obj.GetType());
             if (obj.friends != null)
                 foreach (System.Int64 inst in obj.friends)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(inst, dest);
                 }
             // Extension data goes last so unknown fields captured on Read survive a round trip.
@@ -71,7 +71,7 @@ namespace rpc
                         // the end of the block, and EndSubItem checks that the whole block was
                         // consumed.
                         SubItemToken token1 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                             friends.Add(source.ReadInt64());
                         ProtoReader.EndSubItem(token1, source);
                         continue;
@@ -105,7 +105,7 @@ namespace rpc
         public static void Write(PBChickenRunLootPlaybackMessage obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBChickenRunLootPlaybackMessage))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunLootPlaybackMessage), obj.GetType());
+                com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunLootPlaybackMessage), obj.GetType());
             PBChickenRunLootPlaybackMessage.PBRequest inst1 = obj.request;
             if (inst1 != null)
             {
@@ -254,19 +254,19 @@ namespace rpc
         public static void Write(PBChickenRunLootPlaybackMessage.PBRequest obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBChickenRunLootPlaybackMessage.PBRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunLootPlaybackMessage.PBRequest), obj.GetType());
+                com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunLootPlaybackMessage.PBRequest), obj.GetType());
             // tripId is sent as a plain int64 varint, not zigzag, so a negative value always takes
             // ten bytes.
             if (obj.tripIdSpecified)
             {
                 System.Int64 inst = obj.tripId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(inst, dest);
             }
             if (obj.eventIdSpecified)
             {
                 System.Int64 inst = obj.eventId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(inst, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -333,7 +333,7 @@ namespace rpc
         public static void Write(PBChickenRunLootPrepareMessage.PBRequest obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBChickenRunLootPrepareMessage.PBRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunLootPrepareMessage.PBRequest), obj.GetType());
+                com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunLootPrepareMessage.PBRequest), obj.GetType());
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -376,18 +376,18 @@ namespace rpc
         public static void Write(PBChickenRunLootPrepareMessage.PBResponse obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBChickenRunLootPrepareMessage.PBResponse))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunLootPrepareMessage.PBResponse), obj.GetType());
+                com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunLootPrepareMessage.PBResponse), obj.GetType());
             // openTime is a bool on the wire (varint 0 or 1), despite its name.
             if (obj.openTimeSpecified)
             {
                 System.Boolean inst = obj.openTime;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(inst, dest);
             }
             if (obj.remainAttackCountSpecified)
             {
                 System.Int32 inst = obj.remainAttackCount;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // WriteInt32 sign-extends negatives to a ten-byte varint. ReadInt32 on the other
                 // side truncates back to 32 bits, so a value such as -1 round-trips.
                 ProtoWriter.WriteInt32(inst, dest);
@@ -395,13 +395,13 @@ namespace rpc
             if (obj.lootStartTimeSpecified)
             {
                 System.Int32 inst = obj.lootStartTime;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(inst, dest);
             }
             if (obj.lootEndTimeSpecified)
             {
                 System.Int32 inst = obj.lootEndTime;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(inst, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -483,11 +483,11 @@ namespace rpc
         public static void Write(PBChickenRunLootSearchMessage.PBRequest obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBChickenRunLootSearchMessage.PBRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunLootSearchMessage.PBRequest), obj.GetType());
+                com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunLootSearchMessage.PBRequest), obj.GetType());
             if (obj.pathSpecified)
             {
                 System.Int32 inst = obj.path;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(inst, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -539,11 +539,11 @@ namespace rpc
         public static void Write(PBChickenRunLootSearchMessage.PBTarget obj, ProtoWriter dest)
         {
             if (obj.GetType() != typeof(PBChickenRunLootSearchMessage.PBTarget))
-                TypeModel.ThrowUnexpectedSubtype(typeof(PBChickenRunLootSearchMessage.PBTarget), obj.GetType());
+                com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChickenRunLootSearchMessage.PBTarget), obj.GetType());
             if (obj.ownerIdSpecified)
             {
                 System.Int64 inst = obj.ownerId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(inst, dest);
             }
             // owner and friend use the same nested serializer but distinct field numbers 2 and 3.
@@ -567,19 +567,19 @@ namespace rpc
             if (obj.totalTimeSpecified)
             {
                 System.Int32 inst = obj.totalTime;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(inst, dest);
             }
             if (obj.remainTimeSpecified)
             {
                 System.Int32 inst = obj.remainTime;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(inst, dest);
             }
             if (obj.qualitySpecified)
             {
                 System.Int32 inst = obj.quality;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(inst, dest);
             }
             // Each reward gets its own field-7 header. Zero values are still written because list
@@ -587,19 +587,19 @@ namespace rpc
             if (obj.rewards != null)
                 foreach (System.Int32 inst in obj.rewards)
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(inst, dest);
                 }
             if (obj.defenceCountSpecified)
             {
                 System.Int32 inst = obj.defenceCount;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(inst, dest);
             }
             if (obj.totalDefenceCountSpecified)
             {
                 System.Int32 inst = obj.totalDefenceCount;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(inst, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -716,7 +716,7 @@ namespace rpc
                         // Packed rewards are bounded by the block length. EndSubItem must run even
                         // when the block is empty, or the reader position stays inside the block.
                         SubItemToken token3 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                             rewards.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token3, source);
                         continue;

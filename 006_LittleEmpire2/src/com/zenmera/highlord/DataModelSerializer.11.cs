@@ -1,12 +1,8 @@
-using action;
-using notice;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using rpc;
-using system;
 using userconfigs;
 using view;
-using War;
 namespace com.zenmera.highlord{
     public sealed partial class DataModelSerializer : TypeModel{
         /// <summary>

@@ -60,7 +60,7 @@ namespace com.zenmera.highlord
 		/// are split into buckets of 128 so each helper stays small; for example key 573 gives 573
 		/// / 128 = 4 and goes to Deserialize4, while key 754 gives 5 and goes to Deserialize5.
 		/// </summary>
-		public override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+		protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 		{
 			// Integer division on a non-negative key picks the bucket. A negative key gives a
 			// negative or zero quotient; for example -5 / 128 is 0 in C#, so it lands in

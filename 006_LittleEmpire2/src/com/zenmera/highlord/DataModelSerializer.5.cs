@@ -19,7 +19,7 @@ namespace com.zenmera.highlord
         /// protobuf-net reads -1 as a type this model cannot handle. A null type cannot be looked
         /// up, because Dictionary throws ArgumentNullException on a null key.
         /// </summary>
-        public override int GetKeyImpl(System.Type type)
+        protected override int GetKeyImpl(System.Type type)
         {
             int num;
             if (rl.TryGetValue(type, out num))
@@ -35,7 +35,7 @@ namespace com.zenmera.highlord
         /// is always routed to exactly one block, and a key outside that range returns silently
         /// without writing anything.
         /// </summary>
-        public override void Serialize(int key,object system_value,global::ProtoBuf.ProtoWriter writer)
+        protected override void Serialize(int key,object system_value,global::ProtoBuf.ProtoWriter writer)
         {
             var num = key;
             // Keys are split into blocks of 128, one SerializeN method per block, so each method's

@@ -16,5 +16,10 @@ namespace com.zenmera.highlord
 		public DataModelSerializer()
 		{
 		}
+
+		internal static new void ThrowUnexpectedSubtype(Type expected, Type actual)
+		{
+			TypeModel.ThrowUnexpectedSubtype(expected, actual);
+		}
 	}
 }

@@ -202,7 +202,7 @@ namespace com.zenmera.highlord
             // inside that member.
             case 168:
             {
-                return this._168( readValue, reader );
+                return _168( readValue, reader );
             }
             case 169:
             {
@@ -308,7 +308,7 @@ namespace com.zenmera.highlord
             }
             case 193:
             {
-                return this._193( readValue, reader );
+                return _193( readValue, reader );
             }
             case 194:
             {

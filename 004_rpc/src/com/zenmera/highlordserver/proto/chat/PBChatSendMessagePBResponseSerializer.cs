@@ -11,7 +11,7 @@ public class PBChatSendMessagePBResponseSerializer
         // so it is rejected instead of being silently truncated.
         if(obj.GetType() != typeof(PBChatSendMessage.PBResponse))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBChatSendMessage.PBResponse), obj.GetType());
+            com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChatSendMessage.PBResponse), obj.GetType());
         }
         // The Specified flags, not the values, decide presence, so an id of zero is still written
         // when flagged and omitted when not.

@@ -8,7 +8,7 @@ public class PBChatServerSendMessagePBRequestSerializer
     {
         if(obj.GetType() != typeof(PBChatServerSendMessage.PBRequest))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBChatServerSendMessage.PBRequest), obj.GetType());
+            com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChatServerSendMessage.PBRequest), obj.GetType());
         }
         PBChatViewMessage.PBMessage _message = obj.message;
         // The message is written first as field 1; field order here only affects byte layout,

@@ -8,7 +8,7 @@ public class PBChatServerSendMessageSerializer
     {
         if(obj.GetType() != typeof(PBChatServerSendMessage))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBChatServerSendMessage), obj.GetType());
+            com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChatServerSendMessage), obj.GetType());
         }
         PBChatServerSendMessage.PBRequest _request = obj.request;
         // Each sub-message is written only when present, so either or both may be missing from the

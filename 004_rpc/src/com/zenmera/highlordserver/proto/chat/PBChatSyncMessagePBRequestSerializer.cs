@@ -9,7 +9,7 @@ public class PBChatSyncMessagePBRequestSerializer
     {
         if(obj.GetType() != typeof(PBChatSyncMessage.PBRequest))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBChatSyncMessage.PBRequest), obj.GetType());
+            com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChatSyncMessage.PBRequest), obj.GetType());
         }
 
         // Writing nothing but the extension data is enough to return what was read.

@@ -9,7 +9,7 @@ public class PBChatViewMessageMessagePairSerializer
     {
         if(obj.GetType() != typeof(PBChatViewMessage.MessagePair))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBChatViewMessage.MessagePair), obj.GetType());
+            com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChatViewMessage.MessagePair), obj.GetType());
         }
         // The key has no presence flag and is always written, zero included.
         int _key = obj.key;

@@ -8,7 +8,7 @@ public class PBChatViewMessageSerializer
     {
         if(obj.GetType() != typeof(PBChatViewMessage))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBChatViewMessage), obj.GetType());
+            com.zenmera.highlord.DataModelSerializer.ThrowUnexpectedSubtype(typeof(PBChatViewMessage), obj.GetType());
         }
 
         // Any captured unknown fields are echoed back as they were.
