@@ -424,7 +424,7 @@ namespace LittleEmpire2.Base.Network.Http
                                 processingList.RemoveAt(0);
                                 rpc.PBBaseMessage response = responses[i];
                                 rpc.PBCommonResponse pb = response.GetCommonResponseOfAction(requestItem.Message.action);
-                                requestItem.Callback.OnResponse(pb.success ? HttpCallbackBase.ResponseStatus.Success : HttpCallbackBase.ResponseStatus.Failure, requestItem.Message, response);
+                                requestItem.Callback.OnResponse(pb.success ? HttpCallbackBase.ResponseStatus.Success : HttpCallbackBase.ResponseStatus.Error, requestItem.Message, response);
                                 if (!pb.success)
                                 {
                                     CancelCurrentQueuedRequests();
@@ -452,8 +452,6 @@ namespace LittleEmpire2.Base.Network.Http
                     }
                     else
                     {
-                        CancelCurrentQueuedRequests();
-                        OnBatchRequestError(0);
                         ToIdleState();
                     }
                 }
