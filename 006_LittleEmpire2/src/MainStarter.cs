@@ -188,6 +188,7 @@ public class MainStarter : MonoBehaviour
     {
         //显示登陆平台界面
         ChannelDockingManager.Instance.ChannelLogin();
+        BuildInUICommon.HideNetWait();
     }
 
     private void OnNetworkError(List<PBBaseMessage> offlinePendingMsgList)

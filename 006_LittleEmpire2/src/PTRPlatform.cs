@@ -1,5 +1,4 @@
 using System;
-using LittleEmpire2.GameStates;
 
 public class PTRPlatform : AbstractPlatform
 {

@@ -37,7 +37,7 @@ public class XDataArtifactListItem : MonoBehaviour
 	{
 		// Registers under the runtime type name. A subclass therefore registers under its own
 		// name, not this one.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
     // Use this for initialization

@@ -13,7 +13,7 @@ public class XDataArtifactSelect2x1Item : MonoBehaviour {
 	{
 		// The runtime type name is the key, so renaming the class changes which bound behaviour it
 		// gets.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
     // Use this for initialization

@@ -1,8 +1,5 @@
-using ArpgUpdater;
-using LittleEmpire2.GameLogic.Boot;
 using LittleEmpire2.GameLogic.LogicObjs;
 using UnityEngine;
-using USpeedUI.WindowsSlate;
 
 
 /// <summary>

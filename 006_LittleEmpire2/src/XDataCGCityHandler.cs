@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataCGCityHandler : MonoBehaviour
@@ -12,7 +11,7 @@ public class XDataCGCityHandler : MonoBehaviour
     {
         // Unity calls Awake even when this component is disabled, as long as its GameObject is
         // active.
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 
     }
 

@@ -1,6 +1,5 @@
 using LittleEmpire2;
 using UnityEngine;
-using USpeedUI.WindowsSlate;
 
 /// <summary>
 /// ScienceId is a serialized int.

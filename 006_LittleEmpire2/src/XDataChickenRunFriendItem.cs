@@ -1,12 +1,6 @@
-using ArpgUpdater;
 using LittleEmpire2;
 using config;
-using USpeedUI;
-using USpeedUI.WindowsSlate;
-using USpeedUI.UWidgets;
-using data;
 using UnityEngine;
-using user;
 
 /// <summary>
 /// Holds the labels, sprites and buttons for one friend row.

@@ -1,13 +1,5 @@
-using ArpgUpdater;
 using LittleEmpire2;
-using USpeedUI;
-using USpeedUI.WindowsSlate;
-using USpeedUI.UWidgets;
 using UnityEngine;
-using pvr;
-using item;
-using logicx;
-using miniu3d;
 
 /// <summary>
 /// Holds background and button widgets.

@@ -1,14 +1,5 @@
-using ArpgUpdater;
 using LittleEmpire2;
-using USpeedUI;
-using USpeedUI.WindowsSlate;
-using USpeedUI.UWidgets;
-using data;
-using logicx;
-using miniu3d;
 using UnityEngine;
-using pvr;
-using room2;
 
 /// <summary>
 /// Holds the equip widgets, then five numbered icon, level and back triples, then two group backs.

@@ -16,7 +16,7 @@ public class XDataCrusadeBuffItem : MonoBehaviour
 	void Awake()
 	{
 		// Registers by the runtime type name.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
 	// Use this for initialization

@@ -1,4 +1,3 @@
-using system;
 using UnityEngine;
 
 /// <summary>
@@ -14,7 +13,7 @@ public class XDataCrusadeRewardItem : MonoBehaviour
 	void Awake()
 	{
 		// Registers under the runtime type name.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
 	void Start() { }

@@ -1,16 +1,6 @@
-using ArpgUpdater;
 using LittleEmpire2;
 using config;
-using USpeedUI;
-using USpeedUI.WindowsSlate;
-using USpeedUI.UWidgets;
-using data;
-using item;
-using logicx;
-using miniu3d;
-using pvr;
 using UnityEngine;
-using room2;
 
 /// <summary>
 /// Holds the labels plus five parallel reward sprite arrays.

@@ -15,7 +15,7 @@ public class XDataEnhanceInputSelectionContainter : MonoBehaviour
 	void Awake()
 	{
 		// Registers this container by its runtime type name when it wakes.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
     // Use this for initialization

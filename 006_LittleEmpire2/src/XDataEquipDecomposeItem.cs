@@ -16,7 +16,7 @@ public class XDataEquipDecomposeItem : MonoBehaviour
 	void Awake()
 	{
 		// Registers under the runtime type name when the object wakes.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
 	// Use this for initialization

@@ -24,7 +24,7 @@ public class XDataEquipFragmentItem : MonoBehaviour
 	void Awake()
 	{
 		// Registers under the runtime type name.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
     // Use this for initialization

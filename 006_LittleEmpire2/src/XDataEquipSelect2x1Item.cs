@@ -12,7 +12,7 @@ public class XDataEquipSelect2x1Item : MonoBehaviour
 	void Awake()
 	{
 		// Registers by the runtime type name when the object wakes.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
     void Start()
     {

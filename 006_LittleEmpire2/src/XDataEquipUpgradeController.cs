@@ -1,17 +1,7 @@
 using UnityEngine;
-using ArpgUpdater;
 using Ionic.Zlib;
 using LittleEmpire2;
-using USpeedUI;
-using USpeedUI.WindowsSlate;
-using USpeedUI.UWidgets;
 using config;
-using item;
-using logic;
-using logicx;
-using miniu3d;
-using pvr;
-using utils;
 
 /// <summary>
 /// Holds the equipment widgets and the before and after attribute labels.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataExpandTerrainCamera : MonoBehaviour
@@ -15,7 +14,7 @@ public class XDataExpandTerrainCamera : MonoBehaviour
     void Awake()
     {
         // Awake waits until the GameObject is active, so an inactive object is bound later.
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 
     }
 

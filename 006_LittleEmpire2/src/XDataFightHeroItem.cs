@@ -1,6 +1,4 @@
-using USpeedUI.WindowsSlate;
 using UnityEngine;
-using ArpgUpdater;
 
 /// <summary>
 /// Holds a hero icon, masks, and HP and energy bars.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using USpeedUI.UWidgets;
-using ArpgUpdater;
 
 /// <summary>
 /// Holds an array of items.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using USpeedUI.WindowsSlate;
-using ArpgUpdater;
 
 /// <summary>
 /// Holds an icon, an add sprite and a name label.

@@ -1,15 +1,6 @@
 using LittleEmpire2;
-using USpeedUI;
-using USpeedUI.WindowsSlate;
-using USpeedUI.UWidgets;
 using config;
-using data;
-using logicx;
-using miniu3d;
-using pvr;
-using room2;
 using UnityEngine;
-using ArpgUpdater;
 
 /// <summary>
 /// Holds the labels, icons and buttons for one friend row.

@@ -1,4 +1,3 @@
-using ArpgUpdater;
 using UnityEngine;
 
 /// <summary>

@@ -1,8 +1,6 @@
-using ArpgUpdater;
 using config;
 using LittleEmpire2;
 using UnityEngine;
-using USpeedUI.WindowsSlate;
 
 /// <summary>
 /// Holds the labels, sprites and buttons for one friend entry.

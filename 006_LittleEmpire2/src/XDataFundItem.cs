@@ -1,6 +1,4 @@
-using ArpgUpdater;
 using UnityEngine;
-using USpeedUI.WindowsSlate;
 
 /// <summary>
 /// Holds reward and level labels plus two buttons.

@@ -15,7 +15,7 @@ public class XDataGameItem : MonoBehaviour {
 	void Awake()
 	{
 		// Under a subclass, GetType().Name is the subclass name.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
     // Use this for initialization

@@ -63,7 +63,7 @@ public class XDataGemInlayItem : MonoBehaviour
 	void Awake()
 	{
 		// Registers by the runtime type name. Renaming the class breaks the binding lookup.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
 	// Use this for initialization

@@ -31,7 +31,7 @@ public class XDataGemListItem : MonoBehaviour
 	void Awake()
 	{
 		// Registers under the runtime type name.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
 	void Start()

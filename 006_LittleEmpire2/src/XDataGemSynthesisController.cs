@@ -1,15 +1,7 @@
-using ArpgUpdater;
 using config;
 using Ionic.Zlib;
 using LittleEmpire2;
-using USpeedUI;
-using USpeedUI.WindowsSlate;
-using miniu3d;
 using UnityEngine;
-using pvr;
-using room2;
-using logicx;
-using item;
 
 /// <summary>
 /// Holds the synthesis labels and icons, the gem config and a count.

@@ -11,7 +11,7 @@ public class XDataGemUnloadButton : MonoBehaviour
 	void Awake()
 	{
 		// Registers by the runtime type name when the object wakes.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
 	// Use this for initialization

@@ -8,7 +8,7 @@ public class XDataHPHelper : MonoBehaviour
 	void Awake ()
 	{
 		// Registers under the runtime class name, so the class name must stay stable.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(this.GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(this.GetType().Name, gameObject);
 	}
 	void Start ()
 	{

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataHPProgressHelper : MonoBehaviour
@@ -11,7 +10,7 @@ public class XDataHPProgressHelper : MonoBehaviour
     void Awake()
     {
         // The key is GetType().Name, so renaming this class changes the string that bind receives.
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 
     }
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataHPTextContainerWrapper : MonoBehaviour
@@ -9,7 +8,7 @@ public class XDataHPTextContainerWrapper : MonoBehaviour
     void Awake()
     {
         // bind is called in Awake, so it runs before this object's Start.
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 
     }
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataHPTextHelper : MonoBehaviour
@@ -14,7 +13,7 @@ public class XDataHPTextHelper : MonoBehaviour
 	void Awake()
     {
         // GetType() gives the runtime type, so a subclass would register under its own name.
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 
     }
 

@@ -1,6 +1,5 @@
 using LittleEmpire2.GameLogic.LogicObjs;
 using UnityEngine;
-using USpeedUI.WindowsSlate;
 
 /// <summary>
 /// Holds the logic object it belongs to.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataHarvestGoldNum : MonoBehaviour
@@ -13,7 +12,7 @@ public class XDataHarvestGoldNum : MonoBehaviour
 
     void Awake()
     {
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 
     }
 

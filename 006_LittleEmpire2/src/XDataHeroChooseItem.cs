@@ -1,18 +1,7 @@
-using ArpgUpdater;
 using LittleEmpire2;
 using config;
-using USpeedUI;
-using USpeedUI.WindowsSlate;
-using USpeedUI.UWidgets;
-using data;
-using item;
-using logicx;
-using miniu3d;
-using pvr;
 using UnityEngine;
 using view;
-using room2;
-using utils;
 
 /// <summary>
 /// Holds the hero info, selection and soul widgets, icons and bars.

@@ -1,11 +1,6 @@
-using ArpgUpdater;
 using config;
 using LittleEmpire2;
-using USpeedUI.UWidgets;
-using ihero;
-using pvr;
 using UnityEngine;
-using USpeedUI.WindowsSlate;
 
 /// <summary>
 /// Holds two atlases and the slot widgets for one hero equipment slot.

@@ -1,6 +1,4 @@
-using ArpgUpdater;
 using UnityEngine;
-using USpeedUI.WindowsSlate;
 
 
 /// <summary>

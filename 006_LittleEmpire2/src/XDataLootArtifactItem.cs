@@ -1,6 +1,4 @@
 using UnityEngine;
-using protobuf;
-using system;
 using view;
 
 /// <summary>
@@ -16,7 +14,7 @@ public class XDataLootArtifactItem : XDataLotteryItem
 	void Awake()
 	{
 		// Registers under the runtime type name.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using view;
-using protobuf;
 
 /// <summary>
 /// Base icon for lottery items. It holds atlases so the icon can draw from more than one atlas.
@@ -35,7 +34,7 @@ public class XDataLotteryItem : MonoBehaviour
 	void Awake()
 	{
 		// Subclasses of this class declare their own Awake and register under their own names.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
     // Use this for initialization

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataMainStarter : MonoBehaviour
@@ -10,7 +9,7 @@ public class XDataMainStarter : MonoBehaviour
         GameObject goFab = Instantiate(Resources.Load("CodeUpdateObject")) as GameObject;
         // This removes the "(Clone)" suffix that Instantiate adds to the name.
         goFab.name = "CodeUpdateObject";
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
     }
 
 

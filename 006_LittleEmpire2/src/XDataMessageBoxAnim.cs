@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataMessageBoxAnim : MonoBehaviour
@@ -10,7 +9,7 @@ public class XDataMessageBoxAnim : MonoBehaviour
     void Awake()
     {
         // Each instance calls bind with the same name key, XDataMessageBoxAnim.
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 
     }
 

@@ -19,7 +19,7 @@ public class XDataReceiveRewardFrameWrapper : MonoBehaviour
 	// Use this for initialization
 	void Awake () {
 		// The key is the runtime class name, so renaming this class changes what gets bound.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind (this.GetType().Name, gameObject);
 	}
 	void Start () {
 	

@@ -18,7 +18,7 @@ public class XDataRecruitHeroFrameWrapper : MonoBehaviour
 	// Use this for initialization
 	void Awake () {
 		// Binding happens in Awake so it is in place before any Start call on this object.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind (this.GetType().Name, gameObject);
 	}
 	void Start () {
 	

@@ -11,7 +11,7 @@ public class XDataRecruitLotteryItem : MonoBehaviour {
 	void Awake()
 	{
 		// Registers under the runtime type name.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
     // Use this for initialization

@@ -18,7 +18,7 @@ public class XDataRecuritPreviewFrameWrapper : MonoBehaviour
 	void Awake() 
     {
 		// The type name, not a literal, is passed, so a subclass registers under its own name.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(this.GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(this.GetType().Name, gameObject);
 	}
 
 	void Start () {

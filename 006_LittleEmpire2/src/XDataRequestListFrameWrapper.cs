@@ -10,7 +10,7 @@ public class XDataRequestListFrameWrapper : MonoBehaviour
 	
 	void Awake () {
 		// Registers under the runtime class name, so the class name must stay stable.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind (this.GetType().Name, gameObject);
 	}
 	void Start () {
 	

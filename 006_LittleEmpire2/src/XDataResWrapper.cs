@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameDefines;
 
 /// <summary>
 /// Holds the labels for population, gold and mojo.
@@ -12,7 +11,7 @@ public class XDataResWrapper : MonoBehaviour
 	// Use this for initialization
 	void Awake () {
 		// Registers under the runtime class name, so the class name must stay stable.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind (this.GetType().Name, gameObject);
 	}
 	void Start () {
 	

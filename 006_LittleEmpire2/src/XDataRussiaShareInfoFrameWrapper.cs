@@ -12,7 +12,7 @@ public class XDataRussiaShareInfoFrameWrapper : MonoBehaviour
 	// Use this for initialization
 	void Awake () {
 		// Registers under the runtime class name, so the class name must stay stable.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind (this.GetType().Name, gameObject);
 	}
 	void Start () {
 	

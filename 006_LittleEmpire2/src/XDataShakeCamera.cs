@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataShakeCamera : MonoBehaviour
@@ -7,7 +6,7 @@ public class XDataShakeCamera : MonoBehaviour
     void Awake()
     {
         // For objects loaded with a scene, every Awake runs before any Start.
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 
     }
 

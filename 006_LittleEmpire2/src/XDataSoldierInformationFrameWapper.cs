@@ -34,7 +34,7 @@ public class XDataSoldierInformationFrameWapper : MonoBehaviour
 
 	void Awake () {
 		// Registers under the runtime class name, so the class name must stay stable.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind (this.GetType().Name, gameObject);
 	}
 	void Start () {
 	

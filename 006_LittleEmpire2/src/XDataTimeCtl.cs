@@ -1,5 +1,4 @@
 using UnityEngine;
-using Assets.Scripts.Base.Util.LitJson;
 using Assets.Scripts.Base.Util;
 
 public class XDataTimeCtl : MonoBehaviour
@@ -8,7 +7,7 @@ public class XDataTimeCtl : MonoBehaviour
     {
         // The key comes from the runtime type, so it matches the class name unless the class is
         // subclassed.
-        SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+        SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 
     }
 

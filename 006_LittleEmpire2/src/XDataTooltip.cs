@@ -8,7 +8,7 @@ public class XDataTooltip : UITooltip
 	void Awake()
 	{
 		// GetType().Name gives "XDataTooltip" here, not the base class name.
-		SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+		SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 	}
 
 	// Use this for initialization

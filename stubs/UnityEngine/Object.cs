@@ -10,6 +10,28 @@ namespace UnityEngine
     {
         public virtual string name { get; set; }
 
+        internal virtual bool Dead { get { return false; } }
+
+        /// <summary>As in the engine, a destroyed object compares equal to null.</summary>
+        public static bool operator ==(Object a, Object b)
+        {
+            bool aNull = ReferenceEquals(a, null) || a.Dead, bNull = ReferenceEquals(b, null) || b.Dead;
+            return aNull || bNull ? aNull && bNull : ReferenceEquals(a, b);
+        }
+
+        public static bool operator !=(Object a, Object b) { return !(a == b); }
+        public override bool Equals(object other) { return ReferenceEquals(this, other); }
+        public override int GetHashCode() { return base.GetHashCode(); }
+
+        public static T[] FindObjectsOfType<T>() where T : Component
+        {
+            List<T> found = new List<T>();
+            foreach (GameObject go in GameObject.live)
+                foreach (Component c in go.components)
+                    if (c is T) found.Add((T)c);
+            return found.ToArray();
+        }
+
         public static Object Instantiate(Object original)
         {
             GameObject go = original as GameObject;
@@ -37,6 +59,8 @@ namespace UnityEngine
         internal Prefab.Node prefab;
         internal bool destroyed;
         private bool active = true;
+
+        internal override bool Dead { get { return destroyed; } }
 
         public GameObject() : this("GameObject") { }
 
@@ -87,6 +111,11 @@ namespace UnityEngine
         public T GetComponent<T>() where T : class
         {
             return components.Find(c => c is T) as T;
+        }
+
+        public Component GetComponent(Type type)
+        {
+            return components.Find(c => type.IsInstanceOfType(c));
         }
 
         public T GetComponentInChildren<T>() where T : class
@@ -154,6 +183,7 @@ namespace UnityEngine
         internal GameObject go;
         internal bool started;
 
+        internal override bool Dead { get { return go == null || go.destroyed; } }
         public GameObject gameObject { get { return go; } }
         public Transform transform { get { return go.transform; } }
         public override string name { get { return go.name; } set { go.name = value; } }
@@ -161,6 +191,11 @@ namespace UnityEngine
         public T GetComponent<T>() where T : class
         {
             return go.GetComponent<T>();
+        }
+
+        public T[] GetComponentsInChildren<T>() where T : class
+        {
+            return go.GetComponentsInChildren<T>();
         }
 
         internal void Wake()

@@ -2982,18 +2982,18 @@ namespace rpc
       public bool advTimeSpecified { get { return _advTime != null; } set { if (value == (_advTime == null)) _advTime = value ? advTime : (string)null; } }
       private bool ShouldSerializeadvTime() { return advTimeSpecified; }
       private void ResetadvTime() { advTimeSpecified = false; }
-      private int? _battleEngineDllVersion;
-      [ProtoMember(11, IsRequired = false, Name=@"battleEngineDllVersion", DataFormat = DataFormat.TwosComplement)]
-      public int battleEngineDllVersion { get { return _battleEngineDllVersion ?? default(int); } set { _battleEngineDllVersion = value; } }
+      private string _battleEngineDllVersion;
+      [ProtoMember(11, IsRequired = false, Name=@"battleEngineDllVersion", DataFormat = DataFormat.Default)]
+      public string battleEngineDllVersion { get { return _battleEngineDllVersion ?? ""; } set { _battleEngineDllVersion = value; } }
       [global::System.Xml.Serialization.XmlIgnore, global::System.ComponentModel.Browsable(false)]
-      public bool battleEngineDllVersionSpecified { get { return _battleEngineDllVersion != null; } set { if (value == (_battleEngineDllVersion == null)) _battleEngineDllVersion = value ? battleEngineDllVersion : (int?)null; } }
+      public bool battleEngineDllVersionSpecified { get { return _battleEngineDllVersion != null; } set { if (value == (_battleEngineDllVersion == null)) _battleEngineDllVersion = value ? battleEngineDllVersion : (string)null; } }
       private bool ShouldSerializebattleEngineDllVersion() { return battleEngineDllVersionSpecified; }
       private void ResetbattleEngineDllVersion() { battleEngineDllVersionSpecified = false; }
-      private int? _gameLogicDllVersion;
-      [ProtoMember(12, IsRequired = false, Name=@"gameLogicDllVersion", DataFormat = DataFormat.TwosComplement)]
-      public int gameLogicDllVersion { get { return _gameLogicDllVersion ?? default(int); } set { _gameLogicDllVersion = value; } }
+      private string _gameLogicDllVersion;
+      [ProtoMember(12, IsRequired = false, Name=@"gameLogicDllVersion", DataFormat = DataFormat.Default)]
+      public string gameLogicDllVersion { get { return _gameLogicDllVersion ?? ""; } set { _gameLogicDllVersion = value; } }
       [global::System.Xml.Serialization.XmlIgnore, global::System.ComponentModel.Browsable(false)]
-      public bool gameLogicDllVersionSpecified { get { return _gameLogicDllVersion != null; } set { if (value == (_gameLogicDllVersion == null)) _gameLogicDllVersion = value ? gameLogicDllVersion : (int?)null; } }
+      public bool gameLogicDllVersionSpecified { get { return _gameLogicDllVersion != null; } set { if (value == (_gameLogicDllVersion == null)) _gameLogicDllVersion = value ? gameLogicDllVersion : (string)null; } }
       private bool ShouldSerializegameLogicDllVersion() { return gameLogicDllVersionSpecified; }
       private void ResetgameLogicDllVersion() { gameLogicDllVersionSpecified = false; }
       private string _channel_token;

@@ -16433,14 +16433,14 @@ namespace rpc
         ProtoWriter.WriteString(__val, writer);
       }
       if (obj.battleEngineDllVersionSpecified) {
-        global::System.Int32 __val = obj.battleEngineDllVersion;
-        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(__val, writer);
+        global::System.String __val = obj.battleEngineDllVersion;
+        ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+        ProtoWriter.WriteString(__val, writer);
       }
       if (obj.gameLogicDllVersionSpecified) {
-        global::System.Int32 __val = obj.gameLogicDllVersion;
-        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(__val, writer);
+        global::System.String __val = obj.gameLogicDllVersion;
+        ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+        ProtoWriter.WriteString(__val, writer);
       }
       if (obj.channel_tokenSpecified) {
         global::System.String __val = obj.channel_token;
@@ -16515,12 +16515,12 @@ namespace rpc
             break;
           }
           case 11: {
-            global::System.Int32 __v = reader.ReadInt32();
+            global::System.String __v = reader.ReadString();
             obj.battleEngineDllVersion = __v;
             break;
           }
           case 12: {
-            global::System.Int32 __v = reader.ReadInt32();
+            global::System.String __v = reader.ReadString();
             obj.gameLogicDllVersion = __v;
             break;
           }

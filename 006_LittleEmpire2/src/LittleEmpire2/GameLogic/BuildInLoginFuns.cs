@@ -16,7 +16,7 @@ namespace LittleEmpire2.GameLogic
 		public static Dictionary<long, PBViewUserAccount> LoadLocalRecordData()
 		{
 			Dictionary<long, PBViewUserAccount> dictionary = new Dictionary<long, PBViewUserAccount>();
-			List<LocalAccountInfoItem.LocalAccItem> zz = LocalAccountInfoItem.ࡕ.zz;
+			List<LocalAccountInfoItem.LocalAccItem> zz = LocalAccountInfoItem.Instance.AccItems;
 			if ((zz == null) || (zz.Count <= 0))
 			{
 				return dictionary;
@@ -27,22 +27,22 @@ namespace LittleEmpire2.GameLogic
 				{
 					LocalAccountInfoItem.LocalAccItem current = enumerator.Current;
 					PBViewUserAccount item = new PBViewUserAccount();
-					item.id = current.ࡁ;
-					item.email = current.ࡃ;
-					item.password = current.ࠨ;
-					item.reg_finished = current.aaa;
-					item.lastServerId = current.aab;
-					item.lastServerName = current.aac;
-					item.lastUserName = current.ࡪ;
-					item.deviceId = current.ࡉ;
-					item.channelName = current.aad;
-					item.channelUserId = current.aae;
-					item.deviceModel = current.ࡓ;
+					item.id = current.Id;
+					item.email = current.Email;
+					item.password = current.Password;
+					item.reg_finished = current.RegFinished;
+					item.lastServerId = current.LastServerId;
+					item.lastServerName = current.LastServerName;
+					item.lastUserName = current.LastUserName;
+					item.deviceId = current.DeviceId;
+					item.channelName = current.ChannelName;
+					item.channelUserId = current.ChannelUserId;
+					item.deviceModel = current.DeviceModel;
 					// When two stored items share an id, the later one replaces the earlier, so
 					// each id maps to one account.
-					if (dictionary.ContainsKey(current.ࡁ))
+					if (dictionary.ContainsKey(current.Id))
 					{
-						dictionary[current.ࡁ] = item;
+						dictionary[current.Id] = item;
 					}
 					else
 					{
@@ -79,7 +79,7 @@ namespace LittleEmpire2.GameLogic
 				// on the client.
 				ChannelLoginController.CachedNewUserPassword = str2;
 			}
-			SingletonMonoBehavior<DllVersionController>.zy.ReadCurrentDllVersionsToRequest(request);
+			SingletonMonoBehavior<DllVersionController>.Instance.ReadCurrentDllVersionsToRequest(request);
 			request.email = str;
 			request.password = str2;
 			request.deviceModel = SystemInfo.deviceModel;
@@ -104,12 +104,12 @@ namespace LittleEmpire2.GameLogic
 			// Version string is repeated in every builder and must match across them.
 			request2.version = "3.3.0";
 			request2.clientType = SystemInfo.operatingSystem;
-			request2.channel = ChannelDockingManager.ࠑ.GetCurrentChannel();
+			request2.channel = ChannelDockingManager.Instance.GetCurrentChannel();
 			PBGetServerListMessage2 message2 = new PBGetServerListMessage2();
 			message2.request = request;
 			message2.commonRequest = request2;
 			PBBaseMessage message = new PBBaseMessage();
-			message.action = PBBaseMessage.Action.Action_GetServerList2;
+			message.action = PBBaseMessage.Action.GetServerList2;
 			message.getServerList2 = message2;
 			// Password is masked in both log lines; keep it out of any new fields added here.
 			Logger.LogCyan(string.Concat(new object[]
@@ -207,7 +207,7 @@ namespace LittleEmpire2.GameLogic
 			ChannelLoginController.LoginCachedEmail = account;
 			ChannelLoginController.LoginCachedPassword = password;
 			PBGetServerListMessage2.PBRequest request = new PBGetServerListMessage2.PBRequest();
-			SingletonMonoBehavior<DllVersionController>.zy.ReadCurrentDllVersionsToRequest(request);
+			SingletonMonoBehavior<DllVersionController>.Instance.ReadCurrentDllVersionsToRequest(request);
 			request.email = account;
 			request.password = password;
 			request.deviceModel = SystemInfo.deviceModel;
@@ -229,12 +229,12 @@ namespace LittleEmpire2.GameLogic
 			PBCommonRequest request2 = new PBCommonRequest();
 			request2.version = "3.3.0";
 			request2.clientType = SystemInfo.operatingSystem;
-			request2.channel = ChannelDockingManager.ࠑ.GetCurrentChannel();
+			request2.channel = ChannelDockingManager.Instance.GetCurrentChannel();
 			PBGetServerListMessage2 message2 = new PBGetServerListMessage2();
 			message2.request = request;
 			message2.commonRequest = request2;
 			PBBaseMessage message = new PBBaseMessage();
-			message.action = PBBaseMessage.Action.Action_GetServerList2;
+			message.action = PBBaseMessage.Action.GetServerList2;
 			message.getServerList2 = message2;
 			Logger.LogCyan("GetServerListByAccountPassword,account:" + account + "  password:******");
 			return message;
@@ -247,7 +247,7 @@ namespace LittleEmpire2.GameLogic
 		public static PBBaseMessage BuildGetServerListMsgByToken(string token, string userID, string subChannel)
 		{
 			PBGetServerListMessage2.PBRequest request = new PBGetServerListMessage2.PBRequest();
-			ChannelDockingManager.ࠑ.SetChannelRegisterInfo(request);
+			ChannelDockingManager.Instance.SetChannelRegisterInfo(request);
 			request.deviceModel = SystemInfo.deviceModel;
 			request.deviceId = SystemInfo.deviceUniqueIdentifier;
 			request.subChannel = subChannel;
@@ -265,17 +265,17 @@ namespace LittleEmpire2.GameLogic
 					request.bundleType = 2;
 					break;
 			}
-			SingletonMonoBehavior<DllVersionController>.zy.ReadCurrentDllVersionsToRequest(request);
+			SingletonMonoBehavior<DllVersionController>.Instance.ReadCurrentDllVersionsToRequest(request);
 			PBCommonRequest request2 = new PBCommonRequest();
 			request2.token = token;
 			request2.version = "3.3.0";
 			request2.clientType = SystemInfo.operatingSystem;
-			request2.channel = ChannelDockingManager.ࠑ.GetCurrentChannel();
+			request2.channel = ChannelDockingManager.Instance.GetCurrentChannel();
 			PBGetServerListMessage2 message2 = new PBGetServerListMessage2();
 			message2.request = request;
 			message2.commonRequest = request2;
 			PBBaseMessage message = new PBBaseMessage();
-			message.action = PBBaseMessage.Action.Action_GetServerList2;
+			message.action = PBBaseMessage.Action.GetServerList2;
 			message.getServerList2 = message2;
 			return message;
 		}

@@ -10,7 +10,7 @@ namespace LittleEmpire2.SkillPlayer
         void Awake()
         {
             // Type.Name leaves out the namespace, so the key is just XDataWeaponComp.
-            SingletonMonoBehavior<CodeUpdateManager>.inst.bind(GetType().Name, gameObject);
+            SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
     
         }
     

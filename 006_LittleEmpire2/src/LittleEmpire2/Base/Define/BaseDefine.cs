@@ -1,4 +1,3 @@
-using LittleEmpire2.Core.Util;
 
 
 namespace LittleEmpire2.Base.Define

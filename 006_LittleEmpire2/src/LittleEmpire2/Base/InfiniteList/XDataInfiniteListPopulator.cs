@@ -1,5 +1,4 @@
 using UnityEngine;
-using Surfer.XData;
 
 namespace LittleEmpire2.Base.InfiniteList
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using LittleEmpire2.BuildIn.Core;
 
 namespace LittleEmpire2.BuildIn.UI
 {

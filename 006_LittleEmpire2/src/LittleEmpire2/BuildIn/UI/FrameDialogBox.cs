@@ -1,5 +1,4 @@
 using System;
-using LittleEmpire2.BuildIn.Common;
 
 namespace LittleEmpire2.BuildIn.UI
 {

@@ -1,4 +1,3 @@
-using LittleEmpire2.BuildIn.Common;
 
 namespace LittleEmpire2.BuildIn.UI
 {

@@ -12,7 +12,7 @@ namespace LittleEmpire2.GameLogic.UI.GUIWapper
 		void Awake ()
 		{
 			// Registers by the short type name, which leaves out the namespace.
-			SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType ().Name, gameObject);
+			SingletonMonoBehavior<CodeUpdateManager>.Instance.bind (this.GetType ().Name, gameObject);
 		}
 		void Start ()
 		{

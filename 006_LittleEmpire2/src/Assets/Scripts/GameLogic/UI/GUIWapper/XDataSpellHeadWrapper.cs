@@ -28,7 +28,7 @@ namespace Assets.Scripts.GameLogic.UI.GUIWapper
         void Awake () {
             // The key is the short class name, so it does not depend on the namespace this file
             // declares.
-            SingletonMonoBehavior<CodeUpdateManager>.zy.bind (this.GetType().Name, gameObject);
+            SingletonMonoBehavior<CodeUpdateManager>.Instance.bind (this.GetType().Name, gameObject);
         }
         void Start () {
             

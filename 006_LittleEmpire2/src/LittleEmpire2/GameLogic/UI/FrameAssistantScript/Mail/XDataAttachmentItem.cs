@@ -19,7 +19,7 @@ namespace LittleEmpire2.GameLogic.UI.FrameAssistantScript.Mail
 		{
 			// Registers under the runtime type name, without the namespace, so the key can clash
 			// with a same-named class elsewhere.
-			SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+			SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 		}
 
 		// Use this for initialization

@@ -19,7 +19,7 @@ namespace LittleEmpire2.GameLogic.UI.FrameAssistantScript.Mail
 		void Awake()
 		{
 			// The key is the bare class name. GetType().Name leaves out the namespace.
-			SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+			SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 		}
 
 		// Use this for initialization
@@ -34,7 +34,7 @@ namespace LittleEmpire2.GameLogic.UI.FrameAssistantScript.Mail
 		void Awake()
 		{
 			// Registers under the runtime type name.
-			SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+			SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 		}
 		// Use this for initialization
 		void Start() { }
@@ -61,7 +61,7 @@ namespace LittleEmpire2.GameLogic.UI.FrameAssistantScript.Mail
 		void Awake()
 		{
 			// Registers under the runtime type name.
-			SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+			SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 		}
 
 		// Use this for initialization

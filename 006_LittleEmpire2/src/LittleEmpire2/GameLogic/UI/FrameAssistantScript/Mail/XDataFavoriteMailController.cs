@@ -16,7 +16,7 @@ namespace LittleEmpire2.GameLogic.UI.FrameAssistantScript.Mail
         void Awake()
         {
             // The key is "XDataFavoriteMailController", which differs from this file's name.
-            SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+            SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
         }
 
 		// Use this for initialization

@@ -13,7 +13,7 @@ namespace LittleEmpire2.GameLogic.UI.FrameAssistantScript.Mail
         void Awake()
         {
             // Registers under the runtime type name.
-            SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+            SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
         }
 
         // Use this for initialization

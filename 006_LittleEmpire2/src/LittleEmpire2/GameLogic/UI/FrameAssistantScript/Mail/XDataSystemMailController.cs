@@ -12,7 +12,7 @@ namespace LittleEmpire2.GameLogic.UI.FrameAssistantScript.Mail
 		void Awake()
 		{
 			// Registers under the runtime type name.
-			SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+			SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 		}
 
 		// Use this for initialization
@@ -35,7 +35,7 @@ namespace LittleEmpire2.GameLogic.UI.FrameAssistantScript.Mail
 		void Awake()
 		{
 			// Registers under the runtime type name, separately from the controller.
-			SingletonMonoBehavior<CodeUpdateManager>.zy.bind(GetType().Name, gameObject);
+			SingletonMonoBehavior<CodeUpdateManager>.Instance.bind(GetType().Name, gameObject);
 		}
 
 		// Use this for initialization
