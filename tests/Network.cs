@@ -24,6 +24,20 @@ public sealed class ServerScope : IDisposable
         Application.dataPath = Path.Combine(Folder, "Data");
         Application.persistentDataPath = Path.Combine(Folder, "Persistent");
         Engine.Clear();
+        // A new scene: the game's singletons and caches start empty, as in a fresh player.
+        typeof(SingletonMonoBehavior<DllVersionController>).GetProperty("Instance").SetValue(null, null);
+        typeof(SingletonMonoBehavior<CodeUpdateManager>).GetProperty("Instance").SetValue(null, null);
+        typeof(LittleEmpire2.GameLogic.Storage.Data.Account.v0.LocalAccountInfoItem)
+            .GetField("instance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+        LittleEmpire2.GameLogic.ChannelLoginController.CachedGetServerListMessageRespone = null;
+    }
+
+    /// <summary>The scene object the engine host creates, with MainStarter on it.</summary>
+    public static GameObject StartGame()
+    {
+        var go = new GameObject("MainStarter");
+        go.AddComponent<MainStarter>();
+        return go;
     }
 
     public void Restart()

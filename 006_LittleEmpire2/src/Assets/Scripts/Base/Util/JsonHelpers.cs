@@ -34,9 +34,9 @@ namespace Assets.Scripts.Base.Util
             if (json.IsObject)
             {
                 Dictionary<string, object> map = new Dictionary<string, object>();
-                foreach (KeyValuePair<string, JsonData> entry in (IDictionary<string, JsonData>)json)
+                foreach (string key in json.Keys)
                 {
-                    map[entry.Key] = ToPlain(entry.Value);
+                    map[key] = ToPlain(json[key]);
                 }
                 return map;
             }
