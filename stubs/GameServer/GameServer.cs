@@ -191,6 +191,8 @@ public class GameServer
             else if (request.commonRequest == null || string.IsNullOrEmpty(request.commonRequest.token))
                 error = ErrorUnknownAccount;
         }
+        Console.WriteLine("GetServerList2: " + (error != 0 ? "refused with error " + error
+            : account == null ? "signed in by channel token" : (login.createNew ? "new account " : "signed in as ") + account.email));
         PBGetServerListMessage2 reply = new PBGetServerListMessage2();
         if (error != 0)
         {

@@ -230,7 +230,7 @@ namespace UnityEngine
     {
         public void Invoke(string methodName, float time)
         {
-            Engine.invokes.Add(new KeyValuePair<float, Action>(Time.time + time, () => Call(methodName)));
+            Engine.invokes.Add(new KeyValuePair<float, Action>(Time.time + time, () => { if (!Dead) Call(methodName); }));
         }
     }
 
