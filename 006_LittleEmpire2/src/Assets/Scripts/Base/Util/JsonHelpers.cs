@@ -46,8 +46,8 @@ namespace Assets.Scripts.Base.Util
             }
             if (json.IsLong)
             {
-                long value = (long)json;
-                return value >= int.MinValue && value <= int.MaxValue ? (object)(int)value : value;
+                // LitJson reads a number that fits an int as IsInt, so this one needs a long.
+                return (long)json;
             }
             if (json.IsBoolean)
             {
