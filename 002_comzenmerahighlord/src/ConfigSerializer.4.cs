@@ -936,8 +936,8 @@ namespace com.zenmera.highlord
     }
     
     /// <summary>
-    /// The trigger type is written under field 1 as a varint: NOMAL is 0, RECURRING is 1,
-    /// INTERACTIVE is 2.
+    /// The trigger type is written under field 1 as a varint: tapToLaunch is 0, attackToLaunch is 1,
+    /// passive is 2.
     /// </summary>
     public static void Write(global::config.PBTriggerType obj, ProtoBuf.ProtoWriter writer)
     {

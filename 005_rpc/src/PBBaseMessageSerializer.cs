@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 namespace rpc
 {
   /// <summary>
-  /// Reads a PBBaseMessage envelope from protobuf wire data. Every known field number fills one
+  /// Reads and writes a PBBaseMessage envelope as protobuf wire data. Every known field number fills one
   /// member of the envelope. Field 1 is the action code, and each number from 10001 up is one
   /// nested payload message. Field numbers with no case here are kept as extension data, so they
   /// are not lost.
