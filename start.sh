@@ -1,6 +1,7 @@
 #!/bin/bash
 # Starts the program: the game server stand-in on 127.0.0.1:${PORT:-8480}, then the engine host,
-# which runs the client's start-up and prints its screen. Data are kept in ./run.
+# which runs the client's start-up, prints its screen and takes the player's actions from standard
+# input (see the README). Data are kept in ./run.
 set -e
 cd "$(dirname "$0")"
 PORT=${PORT:-8480}

@@ -69,25 +69,26 @@ public class StartUpTests
             ServerScope.StartGame();
             ServerScope.RunUntil(() => Shown("AccountLoginUI_BuildIn"));
             var panel = GameObject.Find("AccountLoginUI_BuildIn").GetComponent<BuildInAccountLogin>();
+            var loginButton = panel.transform.Find("LoginButton").gameObject;
             Assert.False(Shown("NetWaitUI_BuildIn"));
             ServerScope.RunUntil(() => panel.Account.text == "me@local");
 
             panel.input.text = "";
-            panel.AccountLogin();
+            loginButton.SendMessage("OnClick");
             ServerScope.RunUntil(() => Shown("ToastUI_BuildIn"));
             var toast = GameObject.Find("ToastUI_BuildIn").GetComponent<BuildInToastViewHelper>();
             Assert.Equal("Please enter your account and password.", toast.MessageLabel.text);
             ServerScope.RunUntil(() => !BuildInUICommon.IsToastShowing());
 
             panel.input.text = "111111";
-            panel.AccountLogin();
+            loginButton.SendMessage("OnClick");
             ServerScope.RunUntil(() => BuildInUICommon.IsToastShowing());
             Assert.Equal("The password is wrong.", toast.MessageLabel.text);
             Assert.True(Shown("AccountLoginUI_BuildIn"));
             Assert.False(Shown("NetWaitUI_BuildIn"));
 
             panel.input.text = "654321";
-            panel.AccountLogin();
+            loginButton.SendMessage("OnClick");
             ServerScope.RunUntil(() => Shown("Main"));
             Assert.False(Shown("AccountLoginUI_BuildIn"));
         }
@@ -106,7 +107,7 @@ public class StartUpTests
             Assert.Equal("OK", dialog.BtnLabel3.text);
 
             scope.Restart();
-            dialog.CommonDialogSure();
+            dialog.Btn1.SendMessage("OnClick");
             Assert.False(Shown("CommonDialogUI_BuildIn"));
             ServerScope.RunUntil(() => Shown("Main"));
         }

@@ -1,9 +1,14 @@
 // Stand-in for the engine's player, doing the engine's part and no more: it creates the scene
 // object "MainStarter" with MainStarter on it, runs the frame loop until the start-up has settled,
 // and prints what a player would see: the live objects and the texts of their labels and inputs.
+// Then it takes the player's input from standard input, one action a line, until the input ends:
+// "type PATH TEXT" puts TEXT into the UIInput at PATH, "click PATH" sends "OnClick" to the object at
+// PATH as a tap does (PATH starts at a root object, e.g. AccountLoginUI_BuildIn/Password). After
+// each action it runs frames until the screen has not changed for a second and prints it again.
 // Usage: Host [FOLDER]; the game's data and persistent folders are FOLDER/Data and FOLDER/Persistent.
 using System;
 using System.IO;
+using System.Text;
 using System.Threading;
 using UnityEngine;
 
@@ -25,13 +30,30 @@ public static class Host
         {
             Frame();
         }
+        Console.Write(Screen());
 
-        Console.WriteLine("--- screen ---");
-        foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
+        for (string line = Console.ReadLine(); line != null; line = Console.ReadLine())
         {
-            if (t.parent == null)
+            string[] words = line.Split(new[] { ' ' }, 3);
+            GameObject go = words.Length > 1 ? Find(words[1]) : null;
+            UIInput input = go != null ? go.GetComponent<UIInput>() : null;
+            if (go == null)
             {
-                Print(t, "");
+                Console.WriteLine("No object at " + (words.Length > 1 ? words[1] : "(no path)"));
+            }
+            else if (words[0] == "click")
+            {
+                go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+                Console.Write(Settle());
+            }
+            else if (words[0] == "type" && input != null)
+            {
+                input.text = words.Length > 2 ? words[2] : "";
+                Console.Write(Settle());
+            }
+            else
+            {
+                Console.WriteLine("Not a click, nor a type into an input: " + line);
             }
         }
     }
@@ -42,7 +64,49 @@ public static class Host
         Thread.Sleep(33);
     }
 
-    private static void Print(Transform t, string indent)
+    /// <summary>Runs frames until the screen stays the same for 30 frames, at most 15 s.</summary>
+    private static string Settle()
+    {
+        string screen = Screen();
+        DateTime end = DateTime.UtcNow.AddSeconds(15);
+        for (int still = 0; still < 30 && DateTime.UtcNow < end;)
+        {
+            Frame();
+            string now = Screen();
+            still = now == screen ? still + 1 : 0;
+            screen = now;
+        }
+        return screen;
+    }
+
+    private static GameObject Find(string path)
+    {
+        string[] parts = path.Split(new[] { '/' }, 2);
+        foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
+        {
+            Transform found = parts.Length == 1 ? t : t.Find(parts[1]);
+            if (t.parent == null && t.gameObject.name == parts[0] && found != null)
+            {
+                return found.gameObject;
+            }
+        }
+        return null;
+    }
+
+    private static string Screen()
+    {
+        StringBuilder screen = new StringBuilder("--- screen ---\n");
+        foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
+        {
+            if (t.parent == null)
+            {
+                Print(t, "", screen);
+            }
+        }
+        return screen.ToString();
+    }
+
+    private static void Print(Transform t, string indent, StringBuilder screen)
     {
         GameObject go = t.gameObject;
         string line = indent + go.name + (go.activeSelf ? "" : " (hidden)");
@@ -50,10 +114,10 @@ public static class Host
         if (label != null) line += ": \"" + label.text + "\"";
         UIInput input = go.GetComponent<UIInput>();
         if (input != null) line += ": [" + input.text + "]";
-        Console.WriteLine(line);
+        screen.Append(line).Append('\n');
         for (int i = 0; i < t.childCount; i++)
         {
-            Print(t.GetChild(i), indent + "  ");
+            Print(t.GetChild(i), indent + "  ", screen);
         }
     }
 }

@@ -133,3 +133,15 @@ public class UIScrollView : MonoBehaviour { }
 public class UIProgressBar : MonoBehaviour { }
 public class UITooltip : MonoBehaviour { }
 public class EventDelegate { }
+
+/// <summary>Joins a tap to a method: on OnClick it sends functionName to target.</summary>
+public class UIButtonMessage : MonoBehaviour
+{
+    public GameObject target;
+    public string functionName;
+
+    void OnClick()
+    {
+        target.SendMessage(functionName, SendMessageOptions.DontRequireReceiver);
+    }
+}
