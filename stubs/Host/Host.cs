@@ -84,10 +84,13 @@ public static class Host
         string[] parts = path.Split(new[] { '/' }, 2);
         foreach (Transform t in UnityEngine.Object.FindObjectsOfType<Transform>())
         {
-            Transform found = parts.Length == 1 ? t : t.Find(parts[1]);
-            if (t.parent == null && t.gameObject.name == parts[0] && found != null)
+            if (t.parent == null && t.gameObject.name == parts[0])
             {
-                return found.gameObject;
+                Transform found = parts.Length == 1 ? t : t.Find(parts[1]);
+                if (found != null)
+                {
+                    return found.gameObject;
+                }
             }
         }
         return null;
