@@ -62,6 +62,6 @@ namespace Assets.Scripts.Base.Util
         int _uvsSize;
         Color32[] _cols;
         int _colsSize;
-        bool _requestRebuild = false;
+        bool _requestRebuild = true;
     }
 }
