@@ -105,15 +105,36 @@ public class HttpManagerTests
         {
             var listener = ServerScope.FixedReply(status, body);
             var http = new HttpManagerBase();
+            var rec = new Recorder();
             int serverErrors = 0;
             http.ServerErrorEvent += list => serverErrors++;
-            http.SendMessage(Login("", "1", true), new HttpCallbackBase());
+            http.SendMessage(Login("", "1", true), rec.Callback("a"));
 
             ServerScope.RunUntil(() => http.State == HttpManagerBase.SendingState.Idle, http.OnUpdate);
             for (int i = 0; i < 5; i++) { UnityEngine.Engine.Frame(0.02f); http.OnUpdate(); }
             listener.Stop();
 
             Assert.Equal(1, serverErrors);
+            Assert.Equal(new[] { "a:cancel" }, rec.Calls);
+        }
+    }
+
+    [Fact]
+    public void UnwritableMessageIsCancelledAndTheRestOfItsBatchKeepTheirReplies()
+    {
+        using (var scope = new ServerScope())
+        {
+            var http = new HttpManagerBase();
+            var rec = new Recorder();
+            var unwritable = Login("", "2", true);
+            unwritable.action = (PBBaseMessage.Action)987654;
+            http.SendMessage(Login("", "111111", true), rec.Callback("a"));
+            http.SendMessage(unwritable, rec.Callback("b"));
+            http.SendMessage(Login("", "333333", true), rec.Callback("c"));
+
+            ServerScope.RunUntil(() => rec.Calls.Count == 3, http.OnUpdate);
+
+            Assert.Equal(new[] { "a:success:111111", "b:cancel", "c:success:333333" }, rec.Calls);
         }
     }
 }

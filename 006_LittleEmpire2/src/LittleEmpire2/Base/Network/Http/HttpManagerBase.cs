@@ -65,7 +65,7 @@ namespace LittleEmpire2.Base.Network.Http
             set
             {
                 serverUrl = value;
-                if (!serverUrl.StartsWith(@"http://"))
+                if (!serverUrl.StartsWith(@"http://") && !serverUrl.StartsWith(@"https://"))
                 {
                     serverUrl = @"http://" + serverUrl;
                 }
@@ -302,6 +302,10 @@ namespace LittleEmpire2.Base.Network.Http
                     catch (Exception ex)
                     {
                         Log("Serialization error: " + ex.Message + "\n" + ex.StackTrace);
+                        var failedItem = processingList[i];
+                        processingList.RemoveAt(i);
+                        i--;
+                        failedItem.Callback.OnResponse(HttpCallbackBase.ResponseStatus.Cancel, failedItem.Message, null);
                     }
                 }
                 Log("@@@@@@@@ SerializeWithLengthPrefix over!");
@@ -354,6 +358,7 @@ namespace LittleEmpire2.Base.Network.Http
             {
                 serverErrorHandler(processingList.Select(item => item.Message).ToList());
             }
+            CancelCurrentQueuedRequests();
             ToIdleState();
         }
 
