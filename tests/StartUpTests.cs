@@ -1,6 +1,7 @@
 using System.IO;
 using LittleEmpire2.BuildIn.UI;
 using LittleEmpire2.GameLogic;
+using LittleEmpire2.GameLogic.Storage.Data.Account.v0;
 using UnityEngine;
 using Xunit;
 
@@ -55,6 +56,23 @@ public class StartUpTests
 
             Assert.Equal(7, ChannelLoginController.CachedGetServerListMessageRespone.response.account.id);
             Assert.Single(File.ReadAllLines(Path.Combine(scope.Folder, "accounts.txt")));
+        }
+    }
+
+    [Fact]
+    public void UnreadableRecordFileIsWrittenAnewOnSave()
+    {
+        using (var scope = new ServerScope())
+        {
+            StoreAccount(scope, 7, "me@local", "654321");
+            string file = Path.Combine(scope.Folder, "res", "record", "local.data");
+            File.WriteAllText(file, "not json");
+
+            var records = BuildInLoginFuns.LoadLocalRecordData();
+            records[7] = new view.PBViewUserAccount { id = 7, email = "me@local", password = "654321" };
+            LocalAccountInfoItem.Instance.UpdateDataToToLocalDisk(records);
+
+            Assert.Contains("\"me@local\"", File.ReadAllText(file));
         }
     }
 

@@ -66,6 +66,7 @@ namespace LittleEmpire2.GameLogic.Storage.Data.Account.v0
                     }
                     else if(!instance.FromJson(recordPath))
                     {
+                        instance = null;
                     }
                     if(instance == null)
                     {
