@@ -1,6 +1,7 @@
 namespace LittleEmpire2.GameLogic
 {
 	using rpc;
+	using LittleEmpire2.Base.Define;
 	using LittleEmpire2.GameLogic.Storage.Data.Account.v0;
 	using System;
 	using System.Collections.Generic;
@@ -15,13 +16,13 @@ namespace LittleEmpire2.GameLogic
 		/// </summary>
 		public static Dictionary<long, PBViewUserAccount> LoadLocalRecordData()
 		{
-			Dictionary<long, PBViewUserAccount> dictionary = new Dictionary<long, PBViewUserAccount>();
-			List<LocalAccountInfoItem.LocalAccItem> zz = LocalAccountInfoItem.Instance.AccItems;
-			if ((zz == null) || (zz.Count <= 0))
+			Dictionary<long, PBViewUserAccount> records = new Dictionary<long, PBViewUserAccount>();
+			List<LocalAccountInfoItem.LocalAccItem> accItems = LocalAccountInfoItem.Instance.AccItems;
+			if ((accItems == null) || (accItems.Count <= 0))
 			{
-				return dictionary;
+				return records;
 			}
-			using (List<LocalAccountInfoItem.LocalAccItem>.Enumerator enumerator = zz.GetEnumerator())
+			using (List<LocalAccountInfoItem.LocalAccItem>.Enumerator enumerator = accItems.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -40,33 +41,33 @@ namespace LittleEmpire2.GameLogic
 					item.deviceModel = current.DeviceModel;
 					// When two stored items share an id, the later one replaces the earlier, so
 					// each id maps to one account.
-					if (dictionary.ContainsKey(current.Id))
+					if (records.ContainsKey(current.Id))
 					{
-						dictionary[current.Id] = item;
+						records[current.Id] = item;
 					}
 					else
 					{
-						dictionary.Add(item.id, item);
+						records.Add(item.id, item);
 					}
 				}
 			}
-			return dictionary;
+			return records;
 		}
 
 		public static PBBaseMessage BuildGetServerListMsgByAccountPassword()
 		{
-			Dictionary<long, PBViewUserAccount> dictionary = LoadLocalRecordData();
+			Dictionary<long, PBViewUserAccount> records = LoadLocalRecordData();
 			// GetInt returns 0 when the key is absent, so a missing id falls through to the
 			// new-account branch unless an account with id 0 is stored.
-			int num = PlayerPrefs.GetInt("LastLoginedAccountID");
-			string str = string.Empty;
-			string str2 = string.Empty;
+			int lastLoginedAccountID = PlayerPrefs.GetInt("LastLoginedAccountID");
+			string email = string.Empty;
+			string password = string.Empty;
 			PBGetServerListMessage2.PBRequest request = new PBGetServerListMessage2.PBRequest();
-			if (dictionary.ContainsKey((long) num))
+			if (records.ContainsKey(lastLoginedAccountID))
 			{
-				PBViewUserAccount account = dictionary[(long) num];
-				str = account.email;
-				str2 = account.password;
+				PBViewUserAccount account = records[lastLoginedAccountID];
+				email = account.email;
+				password = account.password;
 			}
 			else
 			{
@@ -74,14 +75,14 @@ namespace LittleEmpire2.GameLogic
 				request.createNew = true;
 				// 0x186a0..0xf423f is 100000..999999, and the upper bound is exclusive, so this
 				// yields a six-digit value from 100000 to 999998.
-				str2 = NextRandomInt(0x186a0, 0xf423f).ToString();
+				password = NextRandomInt(0x186a0, 0xf423f).ToString();
 				// Cached on ChannelLoginController because the generated value exists nowhere else
 				// on the client.
-				ChannelLoginController.CachedNewUserPassword = str2;
+				ChannelLoginController.CachedNewUserPassword = password;
 			}
 			SingletonMonoBehavior<DllVersionController>.Instance.ReadCurrentDllVersionsToRequest(request);
-			request.email = str;
-			request.password = str2;
+			request.email = email;
+			request.password = password;
 			request.deviceModel = SystemInfo.deviceModel;
 			request.deviceId = SystemInfo.deviceUniqueIdentifier;
 			// Same platform mapping in all three builders (iOS 0, Android 1, anything else 2);
@@ -100,78 +101,77 @@ namespace LittleEmpire2.GameLogic
 					request.bundleType = 2;
 					break;
 			}
-			PBCommonRequest request2 = new PBCommonRequest();
-			// Version string is repeated in every builder and must match across them.
-			request2.version = "3.3.0";
-			request2.clientType = SystemInfo.operatingSystem;
-			request2.channel = ChannelDockingManager.Instance.GetCurrentChannel();
-			PBGetServerListMessage2 message2 = new PBGetServerListMessage2();
-			message2.request = request;
-			message2.commonRequest = request2;
+			PBCommonRequest commonRequest = new PBCommonRequest();
+			commonRequest.version = BaseDefine.AppVersion;
+			commonRequest.clientType = SystemInfo.operatingSystem;
+			commonRequest.channel = ChannelDockingManager.Instance.GetCurrentChannel();
+			PBGetServerListMessage2 getServerListMessage2 = new PBGetServerListMessage2();
+			getServerListMessage2.request = request;
+			getServerListMessage2.commonRequest = commonRequest;
 			PBBaseMessage message = new PBBaseMessage();
 			message.action = PBBaseMessage.Action.GetServerList2;
-			message.getServerList2 = message2;
+			message.getServerList2 = getServerListMessage2;
 			// Password is masked in both log lines; keep it out of any new fields added here.
 			Logger.LogCyan(string.Concat(new object[]
 			{
 				"************************************************************* begin\nmessage.request.accountId:",
-				message2.request.accountId,
+				getServerListMessage2.request.accountId,
 				" \nmessage.request.advId:",
-				message2.request.advId,
+				getServerListMessage2.request.advId,
 				" \nmessage.request.advTime:",
-				message2.request.advTime,
+				getServerListMessage2.request.advTime,
 				" \nmessage.request.battleEngineDllVersion:",
-				message2.request.battleEngineDllVersion,
+				getServerListMessage2.request.battleEngineDllVersion,
 				" \nmessage.request.bundleType:",
-				message2.request.bundleType,
+				getServerListMessage2.request.bundleType,
 				" \nmessage.request.channel_token:",
-				message2.request.channel_token,
+				getServerListMessage2.request.channel_token,
 				" \nmessage.request.channel_user_id:",
-				message2.request.channel_user_id,
+				getServerListMessage2.request.channel_user_id,
 				" \nmessage.request.channelName:",
-				message2.request.channelName,
+				getServerListMessage2.request.channelName,
 				" \nmessage.request.createNew:",
-				message2.request.createNew,
+				getServerListMessage2.request.createNew,
 				" \nmessage.request.deviceId:",
-				message2.request.deviceId,
+				getServerListMessage2.request.deviceId,
 				" \nmessage.request.deviceModel:",
-				message2.request.deviceModel,
+				getServerListMessage2.request.deviceModel,
 				" \nmessage.request.email:",
-				message2.request.email,
+				getServerListMessage2.request.email,
 				"_end \nmessage.request.gameLogicDllVersion:",
-				message2.request.gameLogicDllVersion,
+				getServerListMessage2.request.gameLogicDllVersion,
 				" \nmessage.request.password:",
 				"******",
 				" \nmessage.request.subChannel:",
-				message2.request.subChannel,
+				getServerListMessage2.request.subChannel,
 				" \nPBCommonRequest======================>\nmessage.commonRequest.channel:",
-				message2.commonRequest.channel,
+				getServerListMessage2.commonRequest.channel,
 				" \nmessage.commonRequest.clientType:",
-				message2.commonRequest.clientType,
+				getServerListMessage2.commonRequest.clientType,
 				" \nmessage.commonRequest.confVersion:",
-				message2.commonRequest.confVersion,
+				getServerListMessage2.commonRequest.confVersion,
 				" \nmessage.commonRequest.instanceMd5:",
-				message2.commonRequest.instanceMd5,
+				getServerListMessage2.commonRequest.instanceMd5,
 				" \nmessage.commonRequest.lastAllianceLogId:",
-				message2.commonRequest.lastAllianceLogId,
+				getServerListMessage2.commonRequest.lastAllianceLogId,
 				" \nmessage.commonRequest.md5:",
-				message2.commonRequest.md5,
+				getServerListMessage2.commonRequest.md5,
 				" \nmessage.commonRequest.token:",
-				message2.commonRequest.token,
+				getServerListMessage2.commonRequest.token,
 				" \nmessage.commonRequest.userId:",
-				message2.commonRequest.userId,
+				getServerListMessage2.commonRequest.userId,
 				" \nmessage.commonRequest.version:",
-				message2.commonRequest.version,
+				getServerListMessage2.commonRequest.version,
 				" \n************************************************************* end"
 			}));
 			Logger.LogCyan(string.Concat(new object[]
 			{
 				"GetServerListByAccountPassword,account:",
-				str,
+				email,
 				"  password:",
 				"******",
 				"   lastLoginedAccountID:",
-				num,
+				lastLoginedAccountID,
 				"  isNew:",
 				request.createNew
 			}));
@@ -226,16 +226,16 @@ namespace LittleEmpire2.GameLogic
 					request.bundleType = 2;
 					break;
 			}
-			PBCommonRequest request2 = new PBCommonRequest();
-			request2.version = "3.3.0";
-			request2.clientType = SystemInfo.operatingSystem;
-			request2.channel = ChannelDockingManager.Instance.GetCurrentChannel();
-			PBGetServerListMessage2 message2 = new PBGetServerListMessage2();
-			message2.request = request;
-			message2.commonRequest = request2;
+			PBCommonRequest commonRequest = new PBCommonRequest();
+			commonRequest.version = BaseDefine.AppVersion;
+			commonRequest.clientType = SystemInfo.operatingSystem;
+			commonRequest.channel = ChannelDockingManager.Instance.GetCurrentChannel();
+			PBGetServerListMessage2 getServerListMessage2 = new PBGetServerListMessage2();
+			getServerListMessage2.request = request;
+			getServerListMessage2.commonRequest = commonRequest;
 			PBBaseMessage message = new PBBaseMessage();
 			message.action = PBBaseMessage.Action.GetServerList2;
-			message.getServerList2 = message2;
+			message.getServerList2 = getServerListMessage2;
 			Logger.LogCyan("GetServerListByAccountPassword,account:" + account + "  password:******");
 			return message;
 		}
@@ -266,17 +266,17 @@ namespace LittleEmpire2.GameLogic
 					break;
 			}
 			SingletonMonoBehavior<DllVersionController>.Instance.ReadCurrentDllVersionsToRequest(request);
-			PBCommonRequest request2 = new PBCommonRequest();
-			request2.token = token;
-			request2.version = "3.3.0";
-			request2.clientType = SystemInfo.operatingSystem;
-			request2.channel = ChannelDockingManager.Instance.GetCurrentChannel();
-			PBGetServerListMessage2 message2 = new PBGetServerListMessage2();
-			message2.request = request;
-			message2.commonRequest = request2;
+			PBCommonRequest commonRequest = new PBCommonRequest();
+			commonRequest.token = token;
+			commonRequest.version = BaseDefine.AppVersion;
+			commonRequest.clientType = SystemInfo.operatingSystem;
+			commonRequest.channel = ChannelDockingManager.Instance.GetCurrentChannel();
+			PBGetServerListMessage2 getServerListMessage2 = new PBGetServerListMessage2();
+			getServerListMessage2.request = request;
+			getServerListMessage2.commonRequest = commonRequest;
 			PBBaseMessage message = new PBBaseMessage();
 			message.action = PBBaseMessage.Action.GetServerList2;
-			message.getServerList2 = message2;
+			message.getServerList2 = getServerListMessage2;
 			return message;
 		}
 	}
