@@ -12,7 +12,7 @@ namespace LittleEmpire2.Base.Util
 	{
 		private delegate int Comparator(T p0, T p1);
 		
-		public delegate U FieldGetter<U>(T dummy) where U : IComparable;
+		public delegate U FieldGetter<U>(T item) where U : IComparable;
 
 		private CompareChain <T>next;
 
@@ -27,14 +27,13 @@ namespace LittleEmpire2.Base.Util
 
 		private void SetComparator<U>(CompareChain<T>.FieldGetter<U> f, bool reverse) where U : IComparable
 		{
-			CompareChain<T>.FieldGetter<U> fField = f;
 			if (!reverse)
 			{
-				this.comparator = ((T p0, T p1) => fField(p0).CompareTo(fField(p1)));
+				this.comparator = ((T p0, T p1) => f(p0).CompareTo(f(p1)));
 			}
 			else
 			{
-				this.comparator = ((T p0, T p1) => fField(p1).CompareTo(fField(p0)));
+				this.comparator = ((T p0, T p1) => f(p1).CompareTo(f(p0)));
 			}
 		}
 
@@ -56,24 +55,24 @@ namespace LittleEmpire2.Base.Util
 
 		public int Compare(T x, T y)
 		{
-			int num;
+			int comparison;
 			if (this.comparator == null)
 			{
 				if (this.next == null)
 				{
-					num = 0;
+					comparison = 0;
 				}
 				else
 				{
-					num = this.next.Compare(x, y);
+					comparison = this.next.Compare(x, y);
 				}
 			}
 			else
 			{
-				num = this.comparator(x, y);
-				if (num == 0 && this.next != null)
+				comparison = this.comparator(x, y);
+				if (comparison == 0 && this.next != null)
 				{
-					num = this.next.Compare(x, y);
+					comparison = this.next.Compare(x, y);
 				}
 			}
 			int result;
@@ -81,11 +80,11 @@ namespace LittleEmpire2.Base.Util
 			// nodes that reversed their own fields.
 			if (this.reverseAll)
 			{
-				result = -num;
+				result = -comparison;
 			}
 			else
 			{
-				result = num;
+				result = comparison;
 			}
 			return result;
 		}
