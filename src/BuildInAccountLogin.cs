@@ -10,11 +10,9 @@ public class BuildInAccountLogin : MonoBehaviour
     {
         var records = BuildInLoginFuns.LoadLocalRecordData();
         var lastAccountID = PlayerPrefs.GetInt("LastLoginedAccountID");
-        var key = (long)lastAccountID;
-        if (records.ContainsKey(key))
+        if (records.ContainsKey(lastAccountID))
         {
-            var rec = records[key];
-            Account.text = rec.email;
+            Account.text = records[lastAccountID].email;
         }
     }
 

@@ -28,7 +28,7 @@ namespace LittleEmpire2.Base.Network.Http
 
             if(getter!=null) {
                 // If the property exists but holds null, response.GetType() throws.
-                var response = (object)(getter.GetGetMethod().Invoke(baseMessage,null));
+                var response = getter.GetGetMethod().Invoke(baseMessage,null);
                 Type responseType = response.GetType();
                 // Every reply type is expected to expose a public "commonResponse" property;
                 // without it this lookup is null and the next line throws.
