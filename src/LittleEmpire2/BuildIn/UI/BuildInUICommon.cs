@@ -5,7 +5,7 @@ namespace LittleEmpire2.BuildIn.UI
 {
     public class BuildInUICommon
     {
-        const string GUI_DYNAMIC_TELT_PREFIX ="i#";
+        const string GUI_DYNAMIC_TEXT_PREFIX ="i#";
         public static bool IsToastShowing()
         {
             if (null != toastHelper && toastHelper.gameObject.activeSelf)
@@ -122,9 +122,9 @@ namespace LittleEmpire2.BuildIn.UI
             var labels = ui.GetComponentsInChildren<UILabel>(true);
             foreach (var lbl in labels)
             {
-                if (lbl.name.Contains(GUI_DYNAMIC_TELT_PREFIX))
+                if (lbl.name.Contains(GUI_DYNAMIC_TEXT_PREFIX))
                 {
-                    lbl.text = MultilanguageMgr.GetMutiText(lbl.name.Substring(GUI_DYNAMIC_TELT_PREFIX.Length));
+                    lbl.text = MultilanguageMgr.GetMutiText(lbl.name.Substring(GUI_DYNAMIC_TEXT_PREFIX.Length));
                 }
             }
         }
