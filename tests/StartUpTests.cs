@@ -64,8 +64,8 @@ public class StartUpTests
     {
         using (var scope = new ServerScope())
         {
-            StoreAccount(scope, 7, "me@local", "654321");
             string file = Path.Combine(scope.Folder, "res", "record", "local.data");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.WriteAllText(file, "not json");
 
             var records = BuildInLoginFuns.LoadLocalRecordData();
